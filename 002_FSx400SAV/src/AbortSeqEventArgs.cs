@@ -1,0 +1,11 @@
+namespace FSx400SAV
+{
+    using System;
+
+    /// <summary>
+    /// Holds abort sequence event information for RecordMgr.OnAbortSequence.
+    /// </summary>
+    public class AbortSeqEventArgs : EventArgs
+    {
+    }
+}
