@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 #endregion
 
 namespace FSx400DTM
@@ -16,14 +16,14 @@ namespace FSx400DTM
     {
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.GroupBox grpModbusSetting1;
-        private ABB.DTM500.Library.DTGLabelTextUnit txtAddress1;
-        private ABB.DTM500.Library.DTGLblCmbUnit cmbBaudRate1;
-        private ABB.DTM500.Library.DTGLblCmbUnit cmbAddressOffset1;
-        private ABB.DTM500.Library.DTGLabelTextUnit txtResponseDelayTime1;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtAddress1;
+        private DRAVEVIO.DTM500.Library.DTGLblCmbUnit cmbBaudRate1;
+        private DRAVEVIO.DTM500.Library.DTGLblCmbUnit cmbAddressOffset1;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtResponseDelayTime1;
         /// <summary>
         /// Parity selector, tied to the ModBus_paritySetting parameter.
         /// </summary>
-        private ABB.DTM500.Library.DTGLblCmbUnit dtgLblCmbUnit1;
+        private DRAVEVIO.DTM500.Library.DTGLblCmbUnit dtgLblCmbUnit1;
 
         public Communication()
         {
@@ -51,11 +51,11 @@ namespace FSx400DTM
 			private void InitializeComponent()
 			{
             this.grpModbusSetting1 = new System.Windows.Forms.GroupBox();
-            this.txtAddress1 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.cmbBaudRate1 = new ABB.DTM500.Library.DTGLblCmbUnit();
-            this.cmbAddressOffset1 = new ABB.DTM500.Library.DTGLblCmbUnit();
-            this.txtResponseDelayTime1 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.dtgLblCmbUnit1 = new ABB.DTM500.Library.DTGLblCmbUnit();
+            this.txtAddress1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.cmbBaudRate1 = new DRAVEVIO.DTM500.Library.DTGLblCmbUnit();
+            this.cmbAddressOffset1 = new DRAVEVIO.DTM500.Library.DTGLblCmbUnit();
+            this.txtResponseDelayTime1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.dtgLblCmbUnit1 = new DRAVEVIO.DTM500.Library.DTGLblCmbUnit();
             this.grpModbusSetting1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -108,7 +108,7 @@ namespace FSx400DTM
             this.txtAddress1.RegisterStatusText = false;
             this.txtAddress1.RegisterStatusUnit = false;
             this.txtAddress1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtAddress1.SetIcon = ((ABB.DTM500.Library.ParameterIcon)(4));
+            this.txtAddress1.SetIcon = ((DRAVEVIO.DTM500.Library.ParameterIcon)(4));
             this.txtAddress1.SetPrecision = -1;
             this.txtAddress1.ShowIcon = true;
             this.txtAddress1.Size = new System.Drawing.Size(272, 20);
@@ -163,7 +163,7 @@ namespace FSx400DTM
             this.cmbBaudRate1.SelectedIndex = -1;
             this.cmbBaudRate1.SelectedItem = null;
             this.cmbBaudRate1.SelectedValue = null;
-            this.cmbBaudRate1.SetIcon = ((ABB.DTM500.Library.ComboParameterIcon)(4));
+            this.cmbBaudRate1.SetIcon = ((DRAVEVIO.DTM500.Library.ComboParameterIcon)(4));
             this.cmbBaudRate1.ShowIcon = true;
             this.cmbBaudRate1.Size = new System.Drawing.Size(273, 21);
             this.cmbBaudRate1.Sorted = false;
@@ -214,7 +214,7 @@ namespace FSx400DTM
             this.cmbAddressOffset1.SelectedIndex = -1;
             this.cmbAddressOffset1.SelectedItem = null;
             this.cmbAddressOffset1.SelectedValue = null;
-            this.cmbAddressOffset1.SetIcon = ((ABB.DTM500.Library.ComboParameterIcon)(4));
+            this.cmbAddressOffset1.SetIcon = ((DRAVEVIO.DTM500.Library.ComboParameterIcon)(4));
             this.cmbAddressOffset1.ShowIcon = true;
             this.cmbAddressOffset1.Size = new System.Drawing.Size(272, 21);
             this.cmbAddressOffset1.Sorted = false;
@@ -263,7 +263,7 @@ namespace FSx400DTM
             this.txtResponseDelayTime1.RegisterStatusText = false;
             this.txtResponseDelayTime1.RegisterStatusUnit = false;
             this.txtResponseDelayTime1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtResponseDelayTime1.SetIcon = ((ABB.DTM500.Library.ParameterIcon)(4));
+            this.txtResponseDelayTime1.SetIcon = ((DRAVEVIO.DTM500.Library.ParameterIcon)(4));
             this.txtResponseDelayTime1.SetPrecision = -1;
             this.txtResponseDelayTime1.ShowIcon = true;
             this.txtResponseDelayTime1.Size = new System.Drawing.Size(272, 20);
@@ -318,7 +318,7 @@ namespace FSx400DTM
             this.dtgLblCmbUnit1.SelectedIndex = -1;
             this.dtgLblCmbUnit1.SelectedItem = null;
             this.dtgLblCmbUnit1.SelectedValue = null;
-            this.dtgLblCmbUnit1.SetIcon = ((ABB.DTM500.Library.ComboParameterIcon)(4));
+            this.dtgLblCmbUnit1.SetIcon = ((DRAVEVIO.DTM500.Library.ComboParameterIcon)(4));
             this.dtgLblCmbUnit1.ShowIcon = true;
             this.dtgLblCmbUnit1.Size = new System.Drawing.Size(272, 21);
             this.dtgLblCmbUnit1.Sorted = false;

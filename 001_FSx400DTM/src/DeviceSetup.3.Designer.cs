@@ -80,7 +80,7 @@ namespace FSx400DTM
             this.txtExternalRTDCode1.RegisterStatusText = false;
             this.txtExternalRTDCode1.RegisterStatusUnit = false;
             this.txtExternalRTDCode1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtExternalRTDCode1.SetIcon = ABB.DTM500.Library.ParameterIcon.MultiBlock;
+            this.txtExternalRTDCode1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.MultiBlock;
             this.txtExternalRTDCode1.SetPrecision = 2;
             this.txtExternalRTDCode1.ShowIcon = false;
             this.txtExternalRTDCode1.Size = new System.Drawing.Size(282, 20);
@@ -141,7 +141,7 @@ namespace FSx400DTM
             this.txtEnergyCalculationCode1.RegisterStatusText = false;
             this.txtEnergyCalculationCode1.RegisterStatusUnit = false;
             this.txtEnergyCalculationCode1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtEnergyCalculationCode1.SetIcon = ABB.DTM500.Library.ParameterIcon.MultiBlock;
+            this.txtEnergyCalculationCode1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.MultiBlock;
             this.txtEnergyCalculationCode1.SetPrecision = -1;
             this.txtEnergyCalculationCode1.ShowIcon = true;
             this.txtEnergyCalculationCode1.Size = new System.Drawing.Size(259, 20);
@@ -205,7 +205,7 @@ namespace FSx400DTM
             this.txtTemperatureoffsetcorrection1.RegisterStatusText = false;
             this.txtTemperatureoffsetcorrection1.RegisterStatusUnit = false;
             this.txtTemperatureoffsetcorrection1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtTemperatureoffsetcorrection1.SetIcon = ABB.DTM500.Library.ParameterIcon.MultiBlock;
+            this.txtTemperatureoffsetcorrection1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.MultiBlock;
             this.txtTemperatureoffsetcorrection1.SetPrecision = 2;
             this.txtTemperatureoffsetcorrection1.ShowIcon = true;
             this.txtTemperatureoffsetcorrection1.Size = new System.Drawing.Size(367, 20);
@@ -280,7 +280,7 @@ namespace FSx400DTM
             this.cmbStdVolumeFlowUnit1.SelectedIndex = -1;
             this.cmbStdVolumeFlowUnit1.SelectedItem = null;
             this.cmbStdVolumeFlowUnit1.SelectedValue = null;
-            this.cmbStdVolumeFlowUnit1.SetIcon = ABB.DTM500.Library.ComboParameterIcon.MultiBlock;
+            this.cmbStdVolumeFlowUnit1.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.MultiBlock;
             this.cmbStdVolumeFlowUnit1.ShowIcon = true;
             this.cmbStdVolumeFlowUnit1.Size = new System.Drawing.Size(525, 21);
             this.cmbStdVolumeFlowUnit1.Sorted = false;
@@ -331,7 +331,7 @@ namespace FSx400DTM
             this.cmbMassFlowUnit1.SelectedIndex = -1;
             this.cmbMassFlowUnit1.SelectedItem = null;
             this.cmbMassFlowUnit1.SelectedValue = null;
-            this.cmbMassFlowUnit1.SetIcon = ABB.DTM500.Library.ComboParameterIcon.MultiBlock;
+            this.cmbMassFlowUnit1.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.MultiBlock;
             this.cmbMassFlowUnit1.ShowIcon = true;
             this.cmbMassFlowUnit1.Size = new System.Drawing.Size(526, 21);
             this.cmbMassFlowUnit1.Sorted = false;
@@ -382,7 +382,7 @@ namespace FSx400DTM
             this.cmbEnergyFlowUnit1.SelectedIndex = -1;
             this.cmbEnergyFlowUnit1.SelectedItem = null;
             this.cmbEnergyFlowUnit1.SelectedValue = null;
-            this.cmbEnergyFlowUnit1.SetIcon = ABB.DTM500.Library.ComboParameterIcon.MultiBlock;
+            this.cmbEnergyFlowUnit1.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.MultiBlock;
             this.cmbEnergyFlowUnit1.ShowIcon = true;
             this.cmbEnergyFlowUnit1.Size = new System.Drawing.Size(525, 21);
             this.cmbEnergyFlowUnit1.Sorted = false;
@@ -433,7 +433,7 @@ namespace FSx400DTM
             this.cmbTemperatureUnit1.SelectedIndex = -1;
             this.cmbTemperatureUnit1.SelectedItem = null;
             this.cmbTemperatureUnit1.SelectedValue = null;
-            this.cmbTemperatureUnit1.SetIcon = ABB.DTM500.Library.ComboParameterIcon.MultiBlock;
+            this.cmbTemperatureUnit1.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.MultiBlock;
             this.cmbTemperatureUnit1.ShowIcon = true;
             this.cmbTemperatureUnit1.Size = new System.Drawing.Size(525, 21);
             this.cmbTemperatureUnit1.Sorted = false;
@@ -484,7 +484,7 @@ namespace FSx400DTM
             this.cmbPressureUnit1.SelectedIndex = -1;
             this.cmbPressureUnit1.SelectedItem = null;
             this.cmbPressureUnit1.SelectedValue = null;
-            this.cmbPressureUnit1.SetIcon = ABB.DTM500.Library.ComboParameterIcon.MultiBlock;
+            this.cmbPressureUnit1.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.MultiBlock;
             this.cmbPressureUnit1.ShowIcon = true;
             this.cmbPressureUnit1.Size = new System.Drawing.Size(525, 21);
             this.cmbPressureUnit1.Sorted = false;
@@ -535,7 +535,7 @@ namespace FSx400DTM
             this.cmbUnitDensity1.SelectedIndex = -1;
             this.cmbUnitDensity1.SelectedItem = null;
             this.cmbUnitDensity1.SelectedValue = null;
-            this.cmbUnitDensity1.SetIcon = ABB.DTM500.Library.ComboParameterIcon.MultiBlock;
+            this.cmbUnitDensity1.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.MultiBlock;
             this.cmbUnitDensity1.ShowIcon = true;
             this.cmbUnitDensity1.Size = new System.Drawing.Size(525, 21);
             this.cmbUnitDensity1.Sorted = false;
@@ -586,7 +586,7 @@ namespace FSx400DTM
             this.cmbVolumeUnit1.SelectedIndex = -1;
             this.cmbVolumeUnit1.SelectedItem = null;
             this.cmbVolumeUnit1.SelectedValue = null;
-            this.cmbVolumeUnit1.SetIcon = ABB.DTM500.Library.ComboParameterIcon.MultiBlock;
+            this.cmbVolumeUnit1.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.MultiBlock;
             this.cmbVolumeUnit1.ShowIcon = true;
             this.cmbVolumeUnit1.Size = new System.Drawing.Size(525, 21);
             this.cmbVolumeUnit1.Sorted = false;

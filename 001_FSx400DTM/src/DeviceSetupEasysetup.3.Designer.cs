@@ -3,11 +3,11 @@ namespace FSx400DTM
     using System;
     using System.ComponentModel;
     using System.Drawing;
-    using ABB.DTM500.Library;
+    using DRAVEVIO.DTM500.Library;
     using Jigfdt.Fdt100;
     using System.Windows.Forms;
     
-    public partial class DeviceSetupEasySetup : System.Windows.Forms.UserControl, ABB.DTM500.Library.IView, ABB.DTM500.Library.IResource, IDtmActiveXControl 
+    public partial class DeviceSetupEasySetup : System.Windows.Forms.UserControl, DRAVEVIO.DTM500.Library.IView, DRAVEVIO.DTM500.Library.IResource, IDtmActiveXControl 
     {
     private void InitializeComponentPart2()
     {
@@ -15,7 +15,7 @@ namespace FSx400DTM
       this.cmbProcessMode1.SelectedIndex = -1;
       this.cmbProcessMode1.SelectedItem = null;
       this.cmbProcessMode1.SelectedValue = null;
-      this.cmbProcessMode1.SetIcon = ((ABB.DTM500.Library.ComboParameterIcon)(4));
+      this.cmbProcessMode1.SetIcon = ((DRAVEVIO.DTM500.Library.ComboParameterIcon)(4));
       this.cmbProcessMode1.ShowIcon = true;
       this.cmbProcessMode1.Size = new System.Drawing.Size(570, 21);
       this.cmbProcessMode1.Sorted = false;
@@ -63,7 +63,7 @@ namespace FSx400DTM
       this.cmbLiquidCorrection1.SelectedIndex = -1;
       this.cmbLiquidCorrection1.SelectedItem = null;
       this.cmbLiquidCorrection1.SelectedValue = null;
-      this.cmbLiquidCorrection1.SetIcon = ((ABB.DTM500.Library.ComboParameterIcon)(4));
+      this.cmbLiquidCorrection1.SetIcon = ((DRAVEVIO.DTM500.Library.ComboParameterIcon)(4));
       this.cmbLiquidCorrection1.ShowIcon = true;
       this.cmbLiquidCorrection1.Size = new System.Drawing.Size(570, 21);
       this.cmbLiquidCorrection1.Sorted = false;
@@ -109,7 +109,7 @@ namespace FSx400DTM
       this.txtReferdensityvalue1.RegisterStatusText = false;
       this.txtReferdensityvalue1.RegisterStatusUnit = false;
       this.txtReferdensityvalue1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-      this.txtReferdensityvalue1.SetIcon = ((ABB.DTM500.Library.ParameterIcon)(4));
+      this.txtReferdensityvalue1.SetIcon = ((DRAVEVIO.DTM500.Library.ParameterIcon)(4));
       this.txtReferdensityvalue1.SetPrecision = 2;
       this.txtReferdensityvalue1.ShowIcon = true;
       this.txtReferdensityvalue1.Size = new System.Drawing.Size(356, 20);
@@ -159,7 +159,7 @@ namespace FSx400DTM
       this.txtActualtemperaturevalue1.RegisterStatusText = false;
       this.txtActualtemperaturevalue1.RegisterStatusUnit = false;
       this.txtActualtemperaturevalue1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-      this.txtActualtemperaturevalue1.SetIcon = ((ABB.DTM500.Library.ParameterIcon)(4));
+      this.txtActualtemperaturevalue1.SetIcon = ((DRAVEVIO.DTM500.Library.ParameterIcon)(4));
       this.txtActualtemperaturevalue1.SetPrecision = 2;
       this.txtActualtemperaturevalue1.ShowIcon = true;
       this.txtActualtemperaturevalue1.Size = new System.Drawing.Size(367, 20);
@@ -209,7 +209,7 @@ namespace FSx400DTM
       this.txtActualPressureValue1.RegisterStatusText = false;
       this.txtActualPressureValue1.RegisterStatusUnit = false;
       this.txtActualPressureValue1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-      this.txtActualPressureValue1.SetIcon = ((ABB.DTM500.Library.ParameterIcon)(4));
+      this.txtActualPressureValue1.SetIcon = ((DRAVEVIO.DTM500.Library.ParameterIcon)(4));
       this.txtActualPressureValue1.SetPrecision = 2;
       this.txtActualPressureValue1.ShowIcon = true;
       this.txtActualPressureValue1.Size = new System.Drawing.Size(357, 20);
@@ -261,7 +261,7 @@ namespace FSx400DTM
       this.cmbGasCalculationMode1.SelectedIndex = -1;
       this.cmbGasCalculationMode1.SelectedItem = null;
       this.cmbGasCalculationMode1.SelectedValue = null;
-      this.cmbGasCalculationMode1.SetIcon = ((ABB.DTM500.Library.ComboParameterIcon)(4));
+      this.cmbGasCalculationMode1.SetIcon = ((DRAVEVIO.DTM500.Library.ComboParameterIcon)(4));
       this.cmbGasCalculationMode1.ShowIcon = true;
       this.cmbGasCalculationMode1.Size = new System.Drawing.Size(525, 21);
       this.cmbGasCalculationMode1.Sorted = false;
@@ -309,7 +309,7 @@ namespace FSx400DTM
       this.cmbGasMassComputation1.SelectedIndex = -1;
       this.cmbGasMassComputation1.SelectedItem = null;
       this.cmbGasMassComputation1.SelectedValue = null;
-      this.cmbGasMassComputation1.SetIcon = ((ABB.DTM500.Library.ComboParameterIcon)(4));
+      this.cmbGasMassComputation1.SetIcon = ((DRAVEVIO.DTM500.Library.ComboParameterIcon)(4));
       this.cmbGasMassComputation1.ShowIcon = true;
       this.cmbGasMassComputation1.Size = new System.Drawing.Size(525, 21);
       this.cmbGasMassComputation1.Sorted = false;
@@ -357,7 +357,7 @@ namespace FSx400DTM
       this.cmbGasReferconditions1.SelectedIndex = -1;
       this.cmbGasReferconditions1.SelectedItem = null;
       this.cmbGasReferconditions1.SelectedValue = null;
-      this.cmbGasReferconditions1.SetIcon = ((ABB.DTM500.Library.ComboParameterIcon)(4));
+      this.cmbGasReferconditions1.SetIcon = ((DRAVEVIO.DTM500.Library.ComboParameterIcon)(4));
       this.cmbGasReferconditions1.ShowIcon = true;
       this.cmbGasReferconditions1.Size = new System.Drawing.Size(525, 21);
       this.cmbGasReferconditions1.Sorted = false;
@@ -405,7 +405,7 @@ namespace FSx400DTM
       this.cmbSteamMassComputation1.SelectedIndex = -1;
       this.cmbSteamMassComputation1.SelectedItem = null;
       this.cmbSteamMassComputation1.SelectedValue = null;
-      this.cmbSteamMassComputation1.SetIcon = ((ABB.DTM500.Library.ComboParameterIcon)(4));
+      this.cmbSteamMassComputation1.SetIcon = ((DRAVEVIO.DTM500.Library.ComboParameterIcon)(4));
       this.cmbSteamMassComputation1.ShowIcon = true;
       this.cmbSteamMassComputation1.Size = new System.Drawing.Size(525, 21);
       this.cmbSteamMassComputation1.Sorted = false;
@@ -451,7 +451,7 @@ namespace FSx400DTM
       this.txtActualexttemperaturevalue1.RegisterStatusText = false;
       this.txtActualexttemperaturevalue1.RegisterStatusUnit = false;
       this.txtActualexttemperaturevalue1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-      this.txtActualexttemperaturevalue1.SetIcon = ((ABB.DTM500.Library.ParameterIcon)(4));
+      this.txtActualexttemperaturevalue1.SetIcon = ((DRAVEVIO.DTM500.Library.ParameterIcon)(4));
       this.txtActualexttemperaturevalue1.SetPrecision = 2;
       this.txtActualexttemperaturevalue1.ShowIcon = true;
       this.txtActualexttemperaturevalue1.Size = new System.Drawing.Size(357, 20);
@@ -501,7 +501,7 @@ namespace FSx400DTM
       this.txtGasEnergyDensity1.RegisterStatusText = false;
       this.txtGasEnergyDensity1.RegisterStatusUnit = false;
       this.txtGasEnergyDensity1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-      this.txtGasEnergyDensity1.SetIcon = ((ABB.DTM500.Library.ParameterIcon)(4));
+      this.txtGasEnergyDensity1.SetIcon = ((DRAVEVIO.DTM500.Library.ParameterIcon)(4));
       this.txtGasEnergyDensity1.SetPrecision = 2;
       this.txtGasEnergyDensity1.ShowIcon = true;
       this.txtGasEnergyDensity1.Size = new System.Drawing.Size(362, 20);
@@ -558,7 +558,7 @@ namespace FSx400DTM
       this.txtLowflowCutofflevel1.RegisterStatusText = false;
       this.txtLowflowCutofflevel1.RegisterStatusUnit = false;
       this.txtLowflowCutofflevel1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-      this.txtLowflowCutofflevel1.SetIcon = ((ABB.DTM500.Library.ParameterIcon)(4));
+      this.txtLowflowCutofflevel1.SetIcon = ((DRAVEVIO.DTM500.Library.ParameterIcon)(4));
       this.txtLowflowCutofflevel1.SetPrecision = 2;
       this.txtLowflowCutofflevel1.ShowIcon = true;
       this.txtLowflowCutofflevel1.Size = new System.Drawing.Size(331, 20);

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Jigfdt.fdt100;
+using Jigfdt.Fdt100;
 using System.Collections;
 using System.Xml;
 using DRAVEVIO.DTM500.Library;

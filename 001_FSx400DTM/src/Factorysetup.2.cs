@@ -13,7 +13,7 @@ using System.Windows.Forms;
 
 using DRAVEVIO.DTM500.Library;
 
-using Jigfdt.fdt100;
+using Jigfdt.Fdt100;
 
 
 #endregion 

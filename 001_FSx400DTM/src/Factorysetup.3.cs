@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 using DRAVEVIO.DTM500.Library;
 using FSx400DTM;
-using Jigfdt.fdt100;
+using Jigfdt.Fdt100;
 
 #endregion
 

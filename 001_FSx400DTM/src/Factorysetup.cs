@@ -6,25 +6,6 @@ using System.Data;
 
 using System.Windows.Forms;
 
-using DTGButtonControl;
-using DTGCtrlItemHandler;
-using DTGDebugger;
-
-
-using DTGInterMediateComboBox;
-using DTGLblCmbUnit;
-using DTGLblTextUnit;
-
-
-using DTGTrend;
-using DTGMenuStateManager;
-using DTGObserve;
-
-
-using DTGSVItemManager;
-
-using DTGIntermediateTextBox;
-
 using FSx400SAV;
 
 #endregion
