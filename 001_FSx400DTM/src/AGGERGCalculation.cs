@@ -237,8 +237,8 @@ namespace FSx400DTM
         }
         /// <summary>
         /// This fills a 7 x 9 grid: 7 temperature samples times 9 pressure samples, 63 factors in
-        /// all. Each factor goes to compressFactorArray_(t*9 + p) with zero-based t and p. For
-        /// example, temperature index 2 and pressure index 4 write element 22.
+        /// all. Each factor goes to compressFactorArray_p_t with zero-based p and t, the names that
+        /// the gas compress factor table shows. For example, pressure index 4 and temperature index 2 write _4_2.
         /// </summary>
         private void BeginGERGCalculation()
         {
@@ -271,7 +271,6 @@ namespace FSx400DTM
             VT5Helper.CalculatePressureTemperatureRange();
 
             int j;
-            int count = 0;
             for (int temperatureIterator = 1; temperatureIterator <= 7; temperatureIterator++)
             {
                 for (j = 1; j <= 9; j++)
@@ -296,7 +295,7 @@ namespace FSx400DTM
                                                             MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, (MessageBoxOptions)0, "", "", 0);
                         break;
                     }
-                    PutObjectValue("MVMeasurement_compressFactorArray_" + count++, dCompressFactor, DataTypeId.DT_FLOAT, false);
+                    PutObjectValue("MVMeasurement_compressFactorArray_" + strJValue + "_" + strTemperatureIterator, dCompressFactor, DataTypeId.DT_FLOAT, false);
                 }
                 if (returnCode > 0)
                 {
@@ -387,7 +386,6 @@ namespace FSx400DTM
             int intHartUnitCodePressure = GetHartUnitForModbusUnit((int)VT5Helper.GetUIntObjectValue("Mapper_dvPressureUnitCode", false),"Pressure");
             int intHartUnitCodeTemperature = GetHartUnitForModbusUnit((int)VT5Helper.GetUIntObjectValue("Coordinator_temperature_UnitCode", false),"Temperature");
             int returnCode = 0;
-            int count = 0;
 
             // Calculate the Range first
             VT5Helper.CalculatePressureTemperatureRange();
@@ -410,8 +408,7 @@ namespace FSx400DTM
                                              MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, (MessageBoxOptions)0, "", "", 0);
                         break;
                     }
-                    PutObjectValue("MVMeasurement_compressFactorArray_" + count, dCompressFactor, DataTypeId.DT_FLOAT, false);
-                    count++;
+                    PutObjectValue("MVMeasurement_compressFactorArray_" + m + "_" + n, dCompressFactor, DataTypeId.DT_FLOAT, false);
                 }
                 if (returnCode > 0)
                 {

@@ -24,7 +24,7 @@ namespace FSx400DTM
         /// The page ids of the Parameterize tree, in node order. SetRules enables nodes 4 and 5 by
         /// operating mode, so the AGA/GERG and gas compress factor pages must stay at those places.
         /// </summary>
-        private static readonly string[] Pages = { "Overview", "DeviceSetup", "I/O Settings", "Totalizer", "AGA/GERG Calculation", "Gas Compress Factor", "Sensor", "Transmitter", "Display Setting", "Communication" };
+        private static readonly string[] Pages = { "Overview", "DeviceSetup", "I/O Settings", "Totalizer", "AGA/GERG Calculation", "Gas Compress Factor", "Sensor", "Transmitter", "Display Setting", "Communication", "Factory set up", "SimulationView", "MASKING" };
 
         private static string[] _pageTexts = Pages;
 

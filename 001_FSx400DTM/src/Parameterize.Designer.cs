@@ -32,6 +32,9 @@ namespace FSx400DTM
         private FSx400DTM.GasCompressFactor gasCompressFactor1;
         private FSx400DTM.AGGERGCalculation aggergCalculation1;
         private FSx400DTM.Overview overview1;
+        private FSx400DTM.Factorysetup factorysetup1;
+        private FSx400DTM.SimulationView simulationView1;
+        private FSx400DTM.GroupMasking groupMasking1;
 
         #region Windows Designer Generated Code
 
@@ -77,6 +80,9 @@ namespace FSx400DTM
             this.ctrDeviceSetup1 = new FSx400DTM.DeviceSetup();
             this.ctrTotalizer1 = new FSx400DTM.Totalizer();
             this.ctrIOSettings1 = new FSx400DTM.IOSettings();
+            this.factorysetup1 = new FSx400DTM.Factorysetup();
+            this.simulationView1 = new FSx400DTM.SimulationView();
+            this.groupMasking1 = new FSx400DTM.GroupMasking();
             
             // Suspending all controls
             this.splitContainer1.Panel1.SuspendLayout();
@@ -319,6 +325,9 @@ namespace FSx400DTM
             this.pnlControls.Controls.Add(this.ctrDeviceSetup1);
             this.pnlControls.Controls.Add(this.ctrTotalizer1);
             this.pnlControls.Controls.Add(this.ctrIOSettings1);
+            this.pnlControls.Controls.Add(this.factorysetup1);
+            this.pnlControls.Controls.Add(this.simulationView1);
+            this.pnlControls.Controls.Add(this.groupMasking1);
             this.pnlControls.Location = new System.Drawing.Point(0, 29);
             this.pnlControls.Margin = new System.Windows.Forms.Padding(4, 0, 0, 4);
             this.pnlControls.Name = "pnlControls";
@@ -461,6 +470,33 @@ namespace FSx400DTM
             this.ctrIOSettings1.Size = new System.Drawing.Size(724, 519);
             this.ctrIOSettings1.TabIndex = 4;
             this.ctrIOSettings1.Tag = "I/O Settings";
+            // 
+            // factorysetup1
+            // 
+            this.factorysetup1.AutoScroll = true;
+            this.factorysetup1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.factorysetup1.Location = new System.Drawing.Point(0, 0);
+            this.factorysetup1.Name = "factorysetup1";
+            this.factorysetup1.Size = new System.Drawing.Size(724, 519);
+            this.factorysetup1.TabIndex = 12;
+            // 
+            // simulationView1
+            // 
+            this.simulationView1.AutoScroll = true;
+            this.simulationView1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.simulationView1.Location = new System.Drawing.Point(0, 0);
+            this.simulationView1.Name = "simulationView1";
+            this.simulationView1.Size = new System.Drawing.Size(724, 519);
+            this.simulationView1.TabIndex = 13;
+            // 
+            // groupMasking1
+            // 
+            this.groupMasking1.AutoScroll = true;
+            this.groupMasking1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupMasking1.Location = new System.Drawing.Point(0, 0);
+            this.groupMasking1.Name = "groupMasking1";
+            this.groupMasking1.Size = new System.Drawing.Size(724, 519);
+            this.groupMasking1.TabIndex = 14;
 
             // 
             // Parameterize

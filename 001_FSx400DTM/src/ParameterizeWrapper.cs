@@ -93,7 +93,6 @@ namespace FSx400DTM
             this.dtgHeaderBar1.NavigationToolStripMenuItem.Checked = true;
             this.dtgHeaderBar1.ToolBarToolStripMenuItem.Click += new System.EventHandler(this.ToolBarToolStripMenuItemClick);
             this.dtgHeaderBar1.HelpDTMToolStripMenuItem.Click += new System.EventHandler(this.HelpDTMToolStripMenuItemClick);
-            this.dtgHeaderBar1.HelpButtonClick += new EventHandler(this.HelpDTMToolStripMenuItemClick);
 
             _objHelp = new DlgHelp();
             this.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.HelpDTMToolStripMenuItemClick);
@@ -322,7 +321,7 @@ namespace FSx400DTM
                 // Cleared so that, if the data is still modified afterwards, PrepareToRelease asks
                 // again.
                 this._blnDontSave = false;
-                this.SaveChanges();
+                this.SaveChanges1(EnumCaller.OK, "Parameterize_Download");
             }
             catch (NullReferenceException nbe)
             {
@@ -513,6 +512,14 @@ namespace FSx400DTM
             _objAppManager.fncRegisterView((IView)gasCompressFactor1);
 
             _objAppManager.fncRegisterView((IView)ctrSensor1);
+
+            factorysetup1.AlwaysView = _objAlwaysView;
+            _objAppManager.fncRegisterView((IView)factorysetup1);
+
+            simulationView1.AlwaysView = _objAlwaysView;
+            _objAppManager.fncRegisterView((IView)simulationView1);
+
+            _objAppManager.fncRegisterView((IView)groupMasking1);
         }
 
         /// <summary>

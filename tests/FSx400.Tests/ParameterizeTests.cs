@@ -19,7 +19,7 @@ namespace FSx400.Tests
                 RadTreeView tree = DtmHost.Field<RadTreeView>(window, "radTreeView1");
                 RadTreeNode root = tree.Nodes[0];
                 Assert.Equal("Parameterize", root.Text);
-                Assert.Equal(new[] { "Overview", "DeviceSetup", "I/O Settings", "Totalizer", "AGA/GERG Calculation", "Gas Compress Factor", "Sensor", "Transmitter", "Display Setting", "Communication" },
+                Assert.Equal(new[] { "Overview", "DeviceSetup", "I/O Settings", "Totalizer", "AGA/GERG Calculation", "Gas Compress Factor", "Sensor", "Transmitter", "Display Setting", "Communication", "Factory set up", "SimulationView", "MASKING" },
                     root.Nodes.Cast<RadTreeNode>().Select(n => (string)n.Tag));
                 Assert.True(DtmHost.Field<Overview>(window, "overview1").Visible);
                 Assert.False(DtmHost.Field<DeviceSetup>(window, "ctrDeviceSetup1").Visible);
