@@ -12,7 +12,8 @@ namespace FSx400DTM
         /// The three grids hold 113 value cells. Each is made by <see cref="NewCell"/> from its
         /// name, item and place, which keeps this file a fraction of the size that a full property
         /// block per cell would give. Only the grid of the current matrix size is visible (SetRules);
-        /// until the first notification that is the 3x3 grid, as _mVMeasurementMatrixSize starts at 0.
+        /// the page skips the init notification, so until the size changes that is the 9x7 grid of
+        /// the device description's default matrix size (2).
         /// </summary>
         private void InitializeComponent()
         {
@@ -244,7 +245,6 @@ namespace FSx400DTM
             this.gbCompressFactors.TabIndex = 0;
             this.gbCompressFactors.TabStop = false;
             this.gbCompressFactors.Text = "Compress Factors 9x7";
-            this.gbCompressFactors.Visible = false;
             // 
             // label2
             // 
@@ -420,6 +420,7 @@ namespace FSx400DTM
             this.grp3cross3.TabIndex = 2;
             this.grp3cross3.TabStop = false;
             this.grp3cross3.Text = "Compress Factors 3x3";
+            this.grp3cross3.Visible = false;
             // 
             // label5
             // 

@@ -28,6 +28,7 @@ namespace DRAVEVIO.DTM500.Library
         private readonly List<Item> handles = new List<Item>();
         private readonly Dictionary<int, IView> views = new Dictionary<int, IView>();
         private Dictionary<string, object> database = new Dictionary<string, object>();
+        private readonly Dictionary<string, object> edits = new Dictionary<string, object>();
         private int nextViewHandle = 1;
 
         public AppletItemManager(BaseDtm dtm, DeviceDescription description)
@@ -57,6 +58,28 @@ namespace DRAVEVIO.DTM500.Library
             return item == null ? null : item.Value;
         }
 
+        /// <summary>Holds a field's uncommitted edit of an item (its shadow value); null drops it.</summary>
+        public void PutEdit(string name, object value)
+        {
+            if (value == null)
+            {
+                edits.Remove(name);
+            }
+            else
+            {
+                edits[name] = value;
+            }
+        }
+
+        /// <summary>The value a record sends to the device: the item's pending valid edit, else its value.</summary>
+        public object ValueToSend(string name)
+        {
+            Item item = Find(name, null);
+            object edit;
+            object converted;
+            return item != null && edits.TryGetValue(name, out edit) && TryConvert(item, edit, out converted) ? converted : GetValue(name);
+        }
+
         /// <summary>Converts the value to the item's type, checks it against the item's limits and choices, stores it and notifies.</summary>
         public GeneralCodes PutValue(string name, object value)
         {
@@ -74,6 +97,11 @@ namespace DRAVEVIO.DTM500.Library
             {
                 item.Value = converted;
                 Notify(item, 0);
+            }
+            else if (ItemChanged != null)
+            {
+                // The same value put again is still shown again by the item's fields, over an edit there.
+                ItemChanged(item.Name);
             }
             return GeneralCodes.OK;
         }

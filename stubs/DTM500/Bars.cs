@@ -356,9 +356,10 @@ namespace DRAVEVIO.DTM500.Library
         }
     }
 
-    /// <summary>The status line of a window: connection, data set, user role and progress.</summary>
-    public class DTGStatusBar : UserControl
+    /// <summary>The status line of a window: connection, data set, user role and progress, following the DTM's private items once bound.</summary>
+    public class DTGStatusBar : UserControl, IBoundControl
     {
+        private AppletItemManager store;
         private readonly ToolStripStatusLabel connection = new ToolStripStatusLabel();
         private readonly ToolStripStatusLabel dataSet = new ToolStripStatusLabel();
         private readonly ToolStripStatusLabel role = new ToolStripStatusLabel();
@@ -400,5 +401,25 @@ namespace DRAVEVIO.DTM500.Library
         public string[] SequenceObjects { get; set; }
 
         public string UserRole { set { role.Text = value; } }
+
+        void IBoundControl.Bind(AppletItemManager itemStore, IResource resource)
+        {
+            store = itemStore;
+            store.ItemChanged += ShowState;
+            ShowState(null);
+        }
+
+        void IBoundControl.Unbind()
+        {
+            store.ItemChanged -= ShowState;
+        }
+
+        private void ShowState(string name)
+        {
+            bool connected = Convert.ToInt32(store.GetValue("&&private&&Connect")) == (int)ConnectState.COMMUNICATIONSTARTED;
+            ConnectionState = connected ? ConnectionState.CONNECTED : ConnectionState.DISCONNECTED;
+            DataSetSource = (DataSource)Convert.ToInt32(store.GetValue("&&private&&CurrentSource"));
+            UserRole = ((SV4USER)Convert.ToInt32(store.GetValue("&&private&&UserLevel"))).ToString();
+        }
     }
 }

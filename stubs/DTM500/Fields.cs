@@ -1,7 +1,8 @@
 // Stand-in for the parameter fields of the DTM framework library (DTGLabelTextUnit, DTGLblCmbUnit,
 // DTGLabel and their bases) and for DTGCtrlItemHandler, which binds a window's fields to the data set:
 // a field shows its label (a resource id), the value of its item and the item's unit; an edit marks it
-// modified; the item handler commits (writes to the data set), discards and reports the edits.
+// modified and is the item's shadow value, which a record sends to the device until the edit is
+// committed or discarded; the item handler commits (writes to the data set), discards and reports the edits.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -181,7 +182,7 @@ namespace DRAVEVIO.DTM500.Library
 
         public DTGLabelTextUnit()
         {
-            textBox.TextChanged += (s, e) => Modified = store != null && !showing;
+            textBox.TextChanged += (s, e) => Edit(store != null && !showing);
         }
 
         public short CycleTimeText { get; set; }
@@ -255,8 +256,8 @@ namespace DRAVEVIO.DTM500.Library
             if (store != null)
             {
                 store.ItemChanged -= OnItemChanged;
+                Edit(false);
                 store = null;
-                Modified = false;
             }
         }
 
@@ -286,7 +287,17 @@ namespace DRAVEVIO.DTM500.Library
             textBox.Text = ItemText.Format(store, resource, ObjectNameText, precision);
             CaptionUnit = ItemText.Unit(store, resource, ObjectNameText, ObjectNameUnit, UnitTextId, CaptionUnit);
             showing = false;
-            Modified = false;
+            Edit(false);
+        }
+
+        /// <summary>Marks the field modified and holds its text as the item's shadow value, or drops both.</summary>
+        private void Edit(bool modified)
+        {
+            Modified = modified;
+            if (store != null)
+            {
+                store.PutEdit(ObjectNameText, modified ? textBox.Text : null);
+            }
         }
     }
 
@@ -401,7 +412,7 @@ namespace DRAVEVIO.DTM500.Library
 
         public DTGLblCmbUnit()
         {
-            combo.SelectedIndexChanged += (s, e) => Modified = store != null && !showing;
+            combo.SelectedIndexChanged += (s, e) => Edit(store != null && !showing);
         }
 
         public short CycleTimeCombo { get; set; }
@@ -453,8 +464,8 @@ namespace DRAVEVIO.DTM500.Library
             if (store != null)
             {
                 store.ItemChanged -= OnItemChanged;
+                Edit(false);
                 store = null;
-                Modified = false;
             }
         }
 
@@ -496,7 +507,17 @@ namespace DRAVEVIO.DTM500.Library
             combo.SelectedIndex = value == null ? -1 : keys.IndexOf(Convert.ToInt64(value, CultureInfo.InvariantCulture));
             unit.Text = ItemText.Unit(store, resource, ObjectNameCombo, ObjectNameUnit, UnitTextId, unit.Text);
             showing = false;
-            Modified = false;
+            Edit(false);
+        }
+
+        /// <summary>Marks the field modified and holds its choice as the item's shadow value, or drops both.</summary>
+        private void Edit(bool modified)
+        {
+            Modified = modified;
+            if (store != null)
+            {
+                store.PutEdit(ObjectNameCombo, modified && combo.SelectedIndex >= 0 ? (object)keys[combo.SelectedIndex] : null);
+            }
         }
     }
 

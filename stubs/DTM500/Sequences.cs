@@ -86,7 +86,7 @@ namespace DRAVEVIO.DTM500.Library
             var values = new Dictionary<string, object>();
             foreach (string name in description.Items)
             {
-                values[name] = dtm.ItemManager.GetValue(name);
+                values[name] = dtm.ItemManager.ValueToSend(name);
             }
             return dtm.Device.Write(description.Command, values);
         }
