@@ -73,34 +73,33 @@ namespace DRAVEVIO.DTM500.Library
         }
     }
 
-    public class DTGIntermediateTextBox : UserControl
+    /// <summary>
+    /// What the text and combo fields share: label, input, unit and tool tip, and the binding of the
+    /// input to an item once an item handler binds the field.
+    /// </summary>
+    public abstract class DTGFieldBase : UserControl, IField
     {
         protected readonly Label label = new Label { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft };
-        protected readonly TextBox textBox = new TextBox();
         protected readonly Label unit = new Label { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft };
         protected readonly ToolTip toolTip = new ToolTip();
-        protected short precision;
+        protected AppletItemManager store;
+        protected IResource resource;
+        private readonly Control input;
         private string captionLabel;
+        private bool showing;
 
-        public DTGIntermediateTextBox()
+        protected DTGFieldBase(Control input)
         {
-            label.SetBounds(0, 0, 150, 20);
-            textBox.SetBounds(150, 0, 100, 20);
-            unit.SetBounds(255, 0, 60, 20);
-            Controls.AddRange(new Control[] { label, textBox, unit });
+            this.input = input;
+            label.SetBounds(0, 0, 150, 21);
+            input.SetBounds(150, 0, 100, 21);
+            unit.SetBounds(255, 0, 60, 21);
+            Controls.AddRange(new Control[] { label, input, unit });
         }
-
-        public bool AcceptsReturn { set { textBox.AcceptsReturn = value; } }
 
         public ContentAlignment AlignmentLabel { set { label.TextAlign = value; } }
 
         public ContentAlignment AlignmentUnit { set { unit.TextAlign = value; } }
-
-        public AutoCompleteMode AutoCompleteMode { set { textBox.AutoCompleteMode = value; } }
-
-        public AutoCompleteSource AutoCompleteSource { set { textBox.AutoCompleteSource = value; } }
-
-        public Color BackColorControl { set { textBox.BackColor = value; } }
 
         /// <summary>Resource id of the label text.</summary>
         public string CaptionLabel
@@ -116,15 +115,151 @@ namespace DRAVEVIO.DTM500.Library
             set { unit.Text = value; }
         }
 
+        public string LabelTextId { get; set; }
+
+        public short LeftLabel { set { label.Left = value; } }
+
+        public short LeftUnit { set { unit.Left = value; } }
+
+        /// <summary>Name of the item that holds the unit of the value.</summary>
+        public string ObjectNameUnit { get; set; }
+
+        public bool RegisterStatusUnit { get; set; }
+
+        public bool ShowIcon { get; set; }
+
+        public bool SuppressResize { get; set; }
+
+        public string ToolTipIcon { get; set; }
+
+        public string ToolTipText { set { toolTip.SetToolTip(input, value); } }
+
+        public string UnitTextId { get; set; }
+
+        public bool VisibleLabel { set { label.Visible = value; } }
+
+        public bool VisibleUnit { set { unit.Visible = value; } }
+
+        public short WidthLabel { set { label.Width = value; } }
+
+        public short WidthUnit { set { unit.Width = value; } }
+
+        /// <summary>The item whose value the field shows and edits.</summary>
+        public abstract string ObjectName { get; }
+
+        public bool Modified { get; private set; }
+
+        public abstract bool Valid { get; }
+
+        /// <summary>The edited value as the field holds it.</summary>
+        protected abstract object EditValue { get; }
+
+        void IBoundControl.Bind(AppletItemManager itemStore, IResource res)
+        {
+            if (string.IsNullOrEmpty(ObjectName))
+            {
+                return;
+            }
+            store = itemStore;
+            resource = res;
+            label.Text = res.GetTextFromResource(string.IsNullOrEmpty(LabelTextId) ? CaptionLabel : LabelTextId);
+            store.ItemChanged += OnItemChanged;
+            Show();
+        }
+
+        void IBoundControl.Unbind()
+        {
+            if (store != null)
+            {
+                store.ItemChanged -= OnItemChanged;
+                Edit(false);
+                store = null;
+            }
+        }
+
+        public GeneralCodes Commit()
+        {
+            GeneralCodes code = store.PutValue(ObjectName, EditValue);
+            Show();
+            return code;
+        }
+
+        public void Discard()
+        {
+            Show();
+        }
+
+        /// <summary>Shows the item's current value in the input.</summary>
+        protected abstract void ShowValue();
+
+        /// <summary>Whether a change of the named item changes what the field shows.</summary>
+        protected virtual bool Shows(string name)
+        {
+            return name == ObjectName || name == ObjectNameUnit;
+        }
+
+        /// <summary>Called by the input on every change: a change by the user is an edit.</summary>
+        protected void InputChanged()
+        {
+            Edit(store != null && !showing);
+        }
+
+        private void OnItemChanged(string name)
+        {
+            if (Shows(name))
+            {
+                Show();
+            }
+        }
+
+        private void Show()
+        {
+            showing = true;
+            ShowValue();
+            CaptionUnit = ItemText.Unit(store, resource, ObjectName, ObjectNameUnit, UnitTextId, CaptionUnit);
+            showing = false;
+            Edit(false);
+        }
+
+        /// <summary>Marks the field modified and holds its value as the item's shadow value, or drops both.</summary>
+        private void Edit(bool modified)
+        {
+            Modified = modified;
+            if (store != null)
+            {
+                store.PutEdit(ObjectName, modified ? EditValue : null);
+            }
+        }
+    }
+
+    public abstract class DTGIntermediateTextBox : DTGFieldBase
+    {
+        protected readonly TextBox textBox;
+        protected short precision;
+
+        protected DTGIntermediateTextBox() : this(new TextBox())
+        {
+        }
+
+        private DTGIntermediateTextBox(TextBox textBox) : base(textBox)
+        {
+            this.textBox = textBox;
+            textBox.TextChanged += (s, e) => InputChanged();
+        }
+
+        public bool AcceptsReturn { set { textBox.AcceptsReturn = value; } }
+
+        public AutoCompleteMode AutoCompleteMode { set { textBox.AutoCompleteMode = value; } }
+
+        public AutoCompleteSource AutoCompleteSource { set { textBox.AutoCompleteSource = value; } }
+
+        public Color BackColorControl { set { textBox.BackColor = value; } }
+
         public CharacterCasing CharacterCasing { set { textBox.CharacterCasing = value; } }
 
         public bool HideSelection { set { textBox.HideSelection = value; } }
 
-        public short LeftLabel { set { label.Left = value; } }
-
         public short LeftText { set { textBox.Left = value; } }
-
-        public short LeftUnit { set { unit.Left = value; } }
 
         public string[] Lines { set { textBox.Lines = value; } }
 
@@ -147,23 +282,11 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>Decimal places of a shown floating point value.</summary>
         public short SetPrecision { set { precision = value; } }
 
-        public bool ShowIcon { get; set; }
-
-        public bool SuppressResize { get; set; }
-
         public HorizontalAlignment TextAlign { set { textBox.TextAlign = value; } }
 
         public short TextWidth { set { textBox.Width = value; } }
 
         public bool UseSystemPasswordChar { set { textBox.UseSystemPasswordChar = value; } }
-
-        public bool VisibleLabel { set { label.Visible = value; } }
-
-        public bool VisibleUnit { set { unit.Visible = value; } }
-
-        public short WidthLabel { set { label.Width = value; } }
-
-        public short WidthUnit { set { unit.Width = value; } }
 
         public bool WordWrap { set { textBox.WordWrap = value; } }
 
@@ -174,22 +297,11 @@ namespace DRAVEVIO.DTM500.Library
         }
     }
 
-    public class DTGLabelTextUnit : DTGIntermediateTextBox, IField
+    public class DTGLabelTextUnit : DTGIntermediateTextBox
     {
-        private AppletItemManager store;
-        private IResource resource;
-        private bool showing;
-
-        public DTGLabelTextUnit()
-        {
-            textBox.TextChanged += (s, e) => Edit(store != null && !showing);
-        }
-
         public short CycleTimeText { get; set; }
 
         public short CycleTimeUnit { get; set; }
-
-        public string LabelTextId { get; set; }
 
         public string MaxLimt { get; set; }
 
@@ -200,27 +312,15 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>Name of the item whose value the field shows and edits.</summary>
         public string ObjectNameText { get; set; }
 
-        /// <summary>Name of the item that holds the unit of the value.</summary>
-        public string ObjectNameUnit { get; set; }
-
         public bool RegisterStatusText { get; set; }
 
-        public bool RegisterStatusUnit { get; set; }
-
-        public string ToolTipIcon { get; set; }
-
-        public string ToolTipText { set { toolTip.SetToolTip(textBox, value); } }
-
-        public string UnitTextId { get; set; }
-
-        public string ObjectName
+        public override string ObjectName
         {
             get { return ObjectNameText; }
         }
 
-        public bool Modified { get; private set; }
-
-        public bool Valid
+        /// <summary>A number within the field's and the item's limits, or any text for a text item.</summary>
+        public override bool Valid
         {
             get
             {
@@ -238,103 +338,38 @@ namespace DRAVEVIO.DTM500.Library
             }
         }
 
-        void IBoundControl.Bind(AppletItemManager itemStore, IResource res)
+        protected override object EditValue
         {
-            if (string.IsNullOrEmpty(ObjectNameText))
-            {
-                return;
-            }
-            store = itemStore;
-            resource = res;
-            label.Text = res.GetTextFromResource(string.IsNullOrEmpty(LabelTextId) ? CaptionLabel : LabelTextId);
-            store.ItemChanged += OnItemChanged;
-            ShowValue();
+            get { return textBox.Text; }
         }
 
-        void IBoundControl.Unbind()
+        protected override void ShowValue()
         {
-            if (store != null)
-            {
-                store.ItemChanged -= OnItemChanged;
-                Edit(false);
-                store = null;
-            }
-        }
-
-        public GeneralCodes Commit()
-        {
-            GeneralCodes code = store.PutValue(ObjectNameText, textBox.Text);
-            ShowValue();
-            return code;
-        }
-
-        public void Discard()
-        {
-            ShowValue();
-        }
-
-        private void OnItemChanged(string name)
-        {
-            if (name == ObjectNameText || name == ObjectNameUnit)
-            {
-                ShowValue();
-            }
-        }
-
-        private void ShowValue()
-        {
-            showing = true;
             textBox.Text = ItemText.Format(store, resource, ObjectNameText, precision);
-            CaptionUnit = ItemText.Unit(store, resource, ObjectNameText, ObjectNameUnit, UnitTextId, CaptionUnit);
-            showing = false;
-            Edit(false);
-        }
-
-        /// <summary>Marks the field modified and holds its text as the item's shadow value, or drops both.</summary>
-        private void Edit(bool modified)
-        {
-            Modified = modified;
-            if (store != null)
-            {
-                store.PutEdit(ObjectNameText, modified ? textBox.Text : null);
-            }
         }
     }
 
-    public class DTGIntermediateComboBox : UserControl
+    public abstract class DTGIntermediateComboBox : DTGFieldBase
     {
-        protected readonly Label label = new Label { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft };
-        protected readonly ComboBox combo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
-        protected readonly Label unit = new Label { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft };
-        protected readonly ToolTip toolTip = new ToolTip();
-        private string captionLabel;
+        protected readonly ComboBox combo;
 
-        public DTGIntermediateComboBox()
+        protected DTGIntermediateComboBox() : this(new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList })
         {
-            label.SetBounds(0, 0, 150, 21);
-            combo.SetBounds(150, 0, 150, 21);
-            unit.SetBounds(305, 0, 60, 21);
-            Controls.AddRange(new Control[] { label, combo, unit });
         }
 
-        public ContentAlignment AlignmentLabel { set { label.TextAlign = value; } }
-
-        public ContentAlignment AlignmentUnit { set { unit.TextAlign = value; } }
+        private DTGIntermediateComboBox(ComboBox combo) : base(combo)
+        {
+            this.combo = combo;
+            combo.Width = 150;
+            unit.Left = 305;
+            combo.SelectedIndexChanged += (s, e) => InputChanged();
+        }
 
         public AutoCompleteMode AutoCompleteMode { set { combo.AutoCompleteMode = value; } }
 
         public AutoCompleteSource AutoCompleteSource { set { combo.AutoCompleteSource = value; } }
 
         public Color BackColorControl { set { combo.BackColor = value; } }
-
-        /// <summary>Resource id of the label text.</summary>
-        public string CaptionLabel
-        {
-            get { return captionLabel; }
-            set { captionLabel = value; label.Text = value; }
-        }
-
-        public string CaptionUnit { set { unit.Text = value; } }
 
         public int ComboWidth { set { combo.Width = value; } }
 
@@ -363,10 +398,6 @@ namespace DRAVEVIO.DTM500.Library
 
         public short LeftCombo { set { combo.Left = value; } }
 
-        public short LeftLabel { set { label.Left = value; } }
-
-        public short LeftUnit { set { unit.Left = value; } }
-
         public int MaxDropDownItems { set { combo.MaxDropDownItems = value; } }
 
         public int MaxLength { set { combo.MaxLength = value; } }
@@ -379,19 +410,7 @@ namespace DRAVEVIO.DTM500.Library
 
         public ComboParameterIcon SetIcon { get; set; }
 
-        public bool ShowIcon { get; set; }
-
         public bool Sorted { set { combo.Sorted = value; } }
-
-        public bool SuppressResize { get; set; }
-
-        public bool VisibleLabel { set { label.Visible = value; } }
-
-        public bool VisibleUnit { set { unit.Visible = value; } }
-
-        public short WidthLabel { set { label.Width = value; } }
-
-        public short WidthUnit { set { unit.Width = value; } }
 
         /// <summary>The text of the selected choice.</summary>
         public override string Text
@@ -401,101 +420,45 @@ namespace DRAVEVIO.DTM500.Library
         }
     }
 
-    public class DTGLblCmbUnit : DTGIntermediateComboBox, IField
+    public class DTGLblCmbUnit : DTGIntermediateComboBox
     {
         private const string ObjectLimit = "&&ObjectLimit&&";
 
-        private AppletItemManager store;
-        private IResource resource;
-        private bool showing;
         private List<long> keys = new List<long>();
 
-        public DTGLblCmbUnit()
-        {
-            combo.SelectedIndexChanged += (s, e) => Edit(store != null && !showing);
-        }
-
         public short CycleTimeCombo { get; set; }
-
-        public string LabelTextId { get; set; }
 
         /// <summary>Name of the enumerated item whose choices the combo box lists.</summary>
         public string ObjectNameCombo { get; set; }
 
-        public string ObjectNameUnit { get; set; }
-
         public bool RegisterStatusCombo { get; set; }
 
-        public bool RegisterStatusUnit { get; set; }
-
-        public string ToolTipIcon { get; set; }
-
-        public string ToolTipText { set { toolTip.SetToolTip(combo, value); } }
-
-        public string UnitTextId { get; set; }
-
-        public string ObjectName
+        public override string ObjectName
         {
             get { return ObjectNameCombo; }
         }
 
-        public bool Modified { get; private set; }
-
-        public bool Valid
+        public override bool Valid
         {
             get { return combo.SelectedIndex >= 0; }
         }
 
-        void IBoundControl.Bind(AppletItemManager itemStore, IResource res)
+        protected override object EditValue
         {
-            if (string.IsNullOrEmpty(ObjectNameCombo))
-            {
-                return;
-            }
-            store = itemStore;
-            resource = res;
-            label.Text = res.GetTextFromResource(string.IsNullOrEmpty(LabelTextId) ? CaptionLabel : LabelTextId);
-            store.ItemChanged += OnItemChanged;
-            ShowValue();
+            get { return combo.SelectedIndex >= 0 ? (object)keys[combo.SelectedIndex] : null; }
         }
 
-        void IBoundControl.Unbind()
+        protected override bool Shows(string name)
         {
-            if (store != null)
-            {
-                store.ItemChanged -= OnItemChanged;
-                Edit(false);
-                store = null;
-            }
-        }
-
-        public GeneralCodes Commit()
-        {
-            GeneralCodes code = store.PutValue(ObjectNameCombo, keys[combo.SelectedIndex]);
-            ShowValue();
-            return code;
-        }
-
-        public void Discard()
-        {
-            ShowValue();
-        }
-
-        private void OnItemChanged(string name)
-        {
-            if (name == ObjectNameCombo || name == ObjectNameUnit || name == ObjectLimit + ObjectNameCombo)
-            {
-                ShowValue();
-            }
+            return base.Shows(name) || name == ObjectLimit + ObjectNameCombo;
         }
 
         /// <summary>
         /// Lists the item's choices (those whose entry in the item's "&amp;&amp;ObjectLimit&amp;&amp;"
         /// mask is not 0, when a mask was put) and selects the current value.
         /// </summary>
-        private void ShowValue()
+        protected override void ShowValue()
         {
-            showing = true;
             ItemDescription d = store.Describe(ObjectNameCombo);
             var mask = store.GetValue(ObjectLimit + ObjectNameCombo) as int[];
             List<KeyValuePair<long, string>> choices = d == null ? new List<KeyValuePair<long, string>>()
@@ -505,19 +468,6 @@ namespace DRAVEVIO.DTM500.Library
             combo.Items.AddRange(choices.Select(c => (object)resource.GetTextFromResource(c.Value)).ToArray());
             object value = store.GetValue(ObjectNameCombo);
             combo.SelectedIndex = value == null ? -1 : keys.IndexOf(Convert.ToInt64(value, CultureInfo.InvariantCulture));
-            unit.Text = ItemText.Unit(store, resource, ObjectNameCombo, ObjectNameUnit, UnitTextId, unit.Text);
-            showing = false;
-            Edit(false);
-        }
-
-        /// <summary>Marks the field modified and holds its choice as the item's shadow value, or drops both.</summary>
-        private void Edit(bool modified)
-        {
-            Modified = modified;
-            if (store != null)
-            {
-                store.PutEdit(ObjectNameCombo, modified && combo.SelectedIndex >= 0 ? (object)keys[combo.SelectedIndex] : null);
-            }
         }
     }
 
