@@ -41,8 +41,10 @@ namespace Frame
             menu.Items.Add(new ToolStripMenuItem("Device", null,
                 new ToolStripMenuItem("Connect", null, (s, e) => dtm.Connect()),
                 new ToolStripMenuItem("Disconnect", null, (s, e) => dtm.Disconnect())));
+            var locked = new ToolStripMenuItem("Locked") { CheckOnClick = true };
+            locked.CheckedChanged += (s, e) => dtm.SetLocked(locked.Checked);
             menu.Items.Add(new ToolStripMenuItem("User", null,
-                Enum.GetValues(typeof(SV4USER)).Cast<SV4USER>().Select(level => (ToolStripItem)new ToolStripMenuItem(level.ToString(), null, (s, e) => dtm.SetUserLevel(level))).ToArray()));
+                Enum.GetValues(typeof(SV4USER)).Cast<SV4USER>().Select(level => (ToolStripItem)new ToolStripMenuItem(level.ToString(), null, (s, e) => dtm.SetUserLevel(level))).Concat(new[] { locked }).ToArray()));
             menu.Items.Add(dtmMenu);
             Controls.Add(menu);
             MainMenuStrip = menu;

@@ -119,6 +119,28 @@ namespace FSx400.Tests
             combo.SelectedIndex = combo.Items.IndexOf(text);
         }
 
+        /// <summary>Clicks the visible button with the given text.</summary>
+        public static void Click(Control owner, string text)
+        {
+            All<Button>(owner).First(b => b.Text == text && b.Visible).PerformClick();
+        }
+
+        /// <summary>The tool strip item (header bar button) with the given text.</summary>
+        public static ToolStripItem Tool(Control owner, string text)
+        {
+            return All<ToolStrip>(owner).SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == text);
+        }
+
+        /// <summary>Shows a page of Parameterize by a click on its tree node, as the user does.</summary>
+        public static T Page<T>(FSx400DTM.Parameterize window, string tag, string field) where T : Control
+        {
+            var tree = Field<Telerik.WinControls.UI.RadTreeView>(window, "radTreeView1");
+            Call(tree, "OnNodeMouseUp", new Telerik.WinControls.UI.RadTreeViewMouseEventArgs(tree.Nodes[0].Nodes.First(n => (string)n.Tag == tag)));
+            T page = Field<T>(window, field);
+            Assert.True(page.Visible);
+            return page;
+        }
+
         private static DialogResult FirstButton(MessageBoxButtons buttons)
         {
             switch (buttons)

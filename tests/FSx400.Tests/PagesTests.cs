@@ -20,14 +20,14 @@ namespace FSx400.Tests
             using (var host = new DtmHost())
             {
                 var window = Open(host);
-                var page = Show<DeviceSetup>(window, "DeviceSetup", "ctrDeviceSetup1");
+                var page = DtmHost.Page<DeviceSetup>(window, "DeviceSetup", "ctrDeviceSetup1");
                 var modes = DtmHost.All<ComboBox>(DtmHost.Field<Control>(page, "cmbProcessMode1")).First().Items;
                 Assert.Equal(new[] { 13, 12 }, new[] { modes.Count, modes.IndexOf("Steam Qm Qp Tm Qv") });
                 Assert.Equal("txtActualtemperaturevalue1 txtActualPressureValue1 cmbGasCalculationMode1 cmbGasReferconditions1 txtDynamicViscosity1 txtPressetDensity1", In(page, "tableLayoutPanel1"));
                 Assert.Contains("cmbPressureUnit1", In(page, "tableLayoutPanel2"));
 
                 DtmHost.Choose(page, "Coordinator_operatingMode", "Liquid Qm Qv Tm");
-                Click(window, "Apply");
+                DtmHost.Click(window, "Apply");
                 Assert.Equal("cmbLiquidCorrection1 txtPressetDensity1 txtDynamicViscosity1 txtDensityextensionCoefficients1 txtReferdensityvalue1 txtRefTemperature1 txtActualtemperaturevalue1", In(page, "tableLayoutPanel1"));
                 Assert.Equal("cmbMassFlowUnit1 cmbMassUnit1 cmbUnitDensity1 cmbVolumeFlowUnit1 cmbVolumeUnit1 cmbTemperatureUnit1", In(page, "tableLayoutPanel2"));
                 Assert.Equal("txtQmDampingTime1 txtQvDampingTime1 txtTemperatureDampingtime1", In(page, "tableLayoutPanel3"));
@@ -40,10 +40,10 @@ namespace FSx400.Tests
             using (var host = new DtmHost())
             {
                 var window = Open(host);
-                var page = Show<DeviceSetup>(window, "DeviceSetup", "ctrDeviceSetup1");
+                var page = DtmHost.Page<DeviceSetup>(window, "DeviceSetup", "ctrDeviceSetup1");
                 host.Connect();
                 DtmHost.Choose(page, "Coordinator_operatingMode", "Gas Qm Qv Tm");
-                Click(window, "Apply");
+                DtmHost.Click(window, "Apply");
                 host.Device.Memory["SVMeasurement_QvMaxDN"] = 321f;
                 DtmHost.Call(page, "btnSet_Click", null, EventArgs.Empty);
                 Assert.Equal(6u, host.Device.Memory["Coordinator_operatingMode"]);
@@ -65,28 +65,28 @@ namespace FSx400.Tests
             {
                 host.Connect();
                 var window = Open(host);
-                var setup = Show<DeviceSetup>(window, "DeviceSetup", "ctrDeviceSetup1");
+                var setup = DtmHost.Page<DeviceSetup>(window, "DeviceSetup", "ctrDeviceSetup1");
                 // Typed, not applied: the record sends the field's edit.
                 DtmHost.Type(setup, "Coordinator_energyFlowPassword", "4711");
-                Click(setup, "Activate Energy Mode");
+                DtmHost.Click(setup, "Activate Energy Mode");
                 Assert.Equal("4711", host.Device.Memory["Coordinator_energyFlowPassword"]);
                 var easy = host.Open<DeviceSetupEasySetup>("FSx400DTM.DeviceSetupEasySetup", "easy");
                 DtmHost.Type(easy, "Coordinator_energyFlowPassword", "4712");
-                Click(easy, "Activate Energy Mode");
+                DtmHost.Click(easy, "Activate Energy Mode");
                 Assert.Equal("4712", host.Device.Memory["Coordinator_energyFlowPassword"]);
 
-                var factory = Show<Factorysetup>(window, "Factory set up", "factorysetup1");
+                var factory = DtmHost.Page<Factorysetup>(window, "Factory set up", "factorysetup1");
                 DtmHost.Type(factory, "Service_Password", "1");
-                Click(factory, "Validate Password");
+                DtmHost.Click(factory, "Validate Password");
                 Control rtdType = DtmHost.Field<Control>(factory, "cmbInternalRTD");
                 Assert.False(rtdType.Enabled);
                 DtmHost.Type(factory, "Coordinator_internalRTDPassword", "123");
-                Click(factory, "Activate RTD");
+                DtmHost.Click(factory, "Activate RTD");
                 Assert.Equal("123", host.Device.Memory["Coordinator_internalRTDPassword"]);
                 Assert.True(rtdType.Enabled);
                 host.Device.SetResponseCode(1703, 16);
                 DtmHost.Type(factory, "Coordinator_internalRTDPassword", "999");
-                Click(factory, "Activate RTD");
+                DtmHost.Click(factory, "Activate RTD");
                 Assert.False(rtdType.Enabled);
             }
         }
@@ -97,14 +97,14 @@ namespace FSx400.Tests
             using (var host = new DtmHost())
             {
                 var window = Open(host);
-                var page = Show<IOSettings>(window, "I/O Settings", "ctrIOSettings1");
+                var page = DtmHost.Page<IOSettings>(window, "I/O Settings", "ctrIOSettings1");
                 string[] output = { "cmbLogicOutputAction1", "txtPulsePerUnit1", "txtPulseWidth1", "txtLowerFrequency1", "txtUpperFrequency1" };
                 Assert.Equal("txtPulsePerUnit1 txtPulseWidth1", Where(page, c => c.Visible, output));
                 DtmHost.Choose(page, "DigitalOutput_outputMode", "Logic");
-                Click(window, "Apply");
+                DtmHost.Click(window, "Apply");
                 Assert.Equal("cmbLogicOutputAction1", Where(page, c => c.Visible, output));
                 DtmHost.Choose(page, "DigitalOutput_outputMode", "Frequency");
-                Click(window, "Apply");
+                DtmHost.Click(window, "Apply");
                 Assert.Equal("txtLowerFrequency1 txtUpperFrequency1", Where(page, c => c.Visible, output));
 
                 Assert.Equal("txtQMaxDN1 txtQvUpperRange1 txtQnUpperRange1", In(page, "tableLayoutPaneliosettings"));
@@ -123,15 +123,15 @@ namespace FSx400.Tests
             using (var host = new DtmHost())
             {
                 var window = Open(host);
-                var page = Show<DisplaySetting>(window, "Display Setting", "displaySetting1");
+                var page = DtmHost.Page<DisplaySetting>(window, "Display Setting", "displaySetting1");
                 DtmHost.Choose(page, "Hmi_displayMode_2", "10: 2 lines + bar graph");
-                Click(window, "Apply");
+                DtmHost.Click(window, "Apply");
                 Assert.Equal("cmbFirstLine2 cmbSencondLine2 cmbBarGraph2", Where(page, c => c.Enabled, Combos(2)));
                 DtmHost.Choose(page, "Hmi_displayMode_2", "Off");
-                Click(window, "Apply");
+                DtmHost.Click(window, "Apply");
                 Assert.Equal("", Where(page, c => c.Enabled, Combos(2)));
                 DtmHost.Choose(page, "Hmi_displayMode_1", "11: 3 lines");
-                Click(window, "Apply");
+                DtmHost.Click(window, "Apply");
                 Assert.Equal("cmbFirstLine1 cmbSencondLine1 cmbThirdLine1", Where(page, c => c.Enabled, Combos(1)));
                 host.Items.PutValue("Hmi_displayMode_4", 4);
                 Assert.Equal("cmbFirstLine4 cmbBarGraph4", Where(page, c => c.Enabled, Combos(4)));
@@ -145,14 +145,14 @@ namespace FSx400.Tests
             {
                 host.Connect();
                 var window = Open(host);
-                var page = Show<Communication>(window, "Communication", "communication1");
-                Tool(window, "Device");
+                var page = DtmHost.Page<Communication>(window, "Communication", "communication1");
+                DtmHost.Tool(window, "Device").PerformClick();
                 host.Device.Commands.Clear();
                 DtmHost.Type(page, "ModBus_deviceAddress", "17");
                 DtmHost.Choose(page, "ModBus_baudRate", "9600");
                 DtmHost.Choose(page, "ModBus_paritySetting", "Odd");
                 DtmHost.Type(page, "ModBus_responseDelayTime", "50");
-                Click(window, "Apply");
+                DtmHost.Click(window, "Apply");
                 Assert.Equal((byte)17, host.Items.GetValue("ModBus_deviceAddress"));
                 Assert.Contains(1500, host.Device.Commands);
                 Assert.Equal(new object[] { (byte)17, 3u, 2u, (ushort)50 }, new[] { "deviceAddress", "baudRate", "paritySetting", "responseDelayTime" }.Select(n => host.Device.Memory["ModBus_" + n]));
@@ -169,10 +169,10 @@ namespace FSx400.Tests
                 host.Device.Memory["ElettronicServices_sensorID"] = "S-42";
                 host.Connect();
                 var window = Open(host);
-                Tool(window, "FromDevice");
-                var transmitter = Show<Transmittor>(window, "Transmitter", "ctrTransmittor1");
+                DtmHost.Tool(window, "FromDevice").PerformClick();
+                var transmitter = DtmHost.Page<Transmittor>(window, "Transmitter", "ctrTransmittor1");
                 Assert.Equal("TX-0815 1234 TX-0815", string.Join(" ", new[] { "dtgLabel1", "dtgLabel6", "txtTransmitterID1" }.Select(f => DtmHost.Field<Control>(transmitter, f).Text)));
-                var sensor = Show<Sensor>(window, "Sensor", "ctrSensor1");
+                var sensor = DtmHost.Page<Sensor>(window, "Sensor", "ctrSensor1");
                 Assert.Equal("S-42", DtmHost.Field<Control>(sensor, "txtSensorID1").Text);
 
                 DtmHost.Call(window, "LoadControlValues");
@@ -193,7 +193,7 @@ namespace FSx400.Tests
                 Assert.False(node.Enabled);
                 host.Connect();
                 Assert.True(node.Enabled);
-                var page = Show<Control>(window, "Totalizer", "ctrTotalizer1");
+                var page = DtmHost.Page<Control>(window, "Totalizer", "ctrTotalizer1");
                 DtmHost.Type(page, "Totalizer_totQvPresetValue", "123.5");
                 foreach (string button in new[] { "btnPreset1", "btnReset1", "btnStart2", "btnStop7", "btnPreset7" })
                 {
@@ -210,27 +210,27 @@ namespace FSx400.Tests
             using (var host = new DtmHost())
             {
                 var window = Open(host);
-                var page = Show<AGGERGCalculation>(window, "AGA/GERG Calculation", "aggergCalculation1");
-                Click(page, "Generate Compress Factors");
+                var page = DtmHost.Page<AGGERGCalculation>(window, "AGA/GERG Calculation", "aggergCalculation1");
+                DtmHost.Click(page, "Generate Compress Factors");
                 float gerg = (float)host.Items.GetValue(Cf + "8_6");
                 Assert.InRange(gerg, 0.95f, 0.999f);
-                var table = Show<GasCompressFactor>(window, "Gas Compress Factor", "gasCompressFactor1");
+                var table = DtmHost.Page<GasCompressFactor>(window, "Gas Compress Factor", "gasCompressFactor1");
                 Assert.Equal(gerg.ToString("F4", System.Globalization.CultureInfo.InvariantCulture), DtmHost.Field<Control>(table, "dtgLTUT7P9").Text);
 
                 // Above the SGERG-88 range the calculation stops with the description of 2600/2.
-                Show<AGGERGCalculation>(window, "AGA/GERG Calculation", "aggergCalculation1");
+                DtmHost.Page<AGGERGCalculation>(window, "AGA/GERG Calculation", "aggergCalculation1");
                 DtmHost.Type(page, "MVMeasurement_CFTempArrayObj_value_6", "100");
-                Click(window, "Apply");
-                Click(page, "Generate Compress Factors");
+                DtmHost.Click(window, "Apply");
+                DtmHost.Click(page, "Generate Compress Factors");
                 Assert.StartsWith("Response code:  2\n", host.Messages.Single());
                 Assert.EndsWith(" Temperature out of the range of the method", host.Messages.Single());
 
                 // AGA8 covers that range.
                 DtmHost.Choose(page, "MVMeasurement_gasComputeType", "AGA8 (ISO 12213-2)");
-                Click(window, "Apply");
+                DtmHost.Click(window, "Apply");
                 Assert.False(DtmHost.Field<Control>(page, "grpSepcificSettingforGERG88ISO1221231").Visible);
                 host.Items.PutValue(Cf + "8_6", 1f);
-                Click(page, "Generate Compress Factors");
+                DtmHost.Click(page, "Generate Compress Factors");
                 Assert.InRange((float)host.Items.GetValue(Cf + "8_6"), 0.95f, 0.999f);
                 Assert.Single(host.Messages);
             }
@@ -243,27 +243,27 @@ namespace FSx400.Tests
             {
                 host.Connect();
                 var window = Open(host);
-                var page = Show<GasCompressFactor>(window, "Gas Compress Factor", "gasCompressFactor1");
+                var page = DtmHost.Page<GasCompressFactor>(window, "Gas Compress Factor", "gasCompressFactor1");
                 string[] grids = { "grp3cross3", "grp4cross3", "gbCompressFactors" };
                 Assert.Equal("gbCompressFactors", Where(page, c => c.Visible, grids));
                 host.Items.PutValue(Cf + "1_1", 0.9f);
                 Size(host, window, "3 x 3");
                 Assert.Equal("grp3cross3", Where(page, c => c.Visible, grids));
                 Assert.Equal("1 5 9 0 30 60 1", string.Join(" ", new[] { "CFPressArrayObj_value_0", "CFPressArrayObj_value_1", "CFPressArrayObj_value_2", "CFTempArrayObj_value_0", "CFTempArrayObj_value_1", "CFTempArrayObj_value_2" }.Select(n => host.Items.GetValue("MVMeasurement_" + n))) + " " + host.Items.GetValue(Cf + "1_1"));
-                Click(page, "Write 3x3");
+                DtmHost.Click(page, "Write 3x3");
                 Assert.Equal(new[] { 1205, 1260 }, host.Device.Commands);
                 Assert.Equal(5f, host.Device.Memory["MVMeasurement_CFPressArrayObj_value_1"]);
 
                 Size(host, window, "4 x 3");
                 Assert.Equal("grp4cross3", Where(page, c => c.Visible, grids));
-                Click(page, "Write 4x3");
+                DtmHost.Click(page, "Write 4x3");
                 Assert.Equal(new[] { 1205, 1261 }, host.Device.Commands);
                 Assert.Equal(9f, host.Device.Memory["MVMeasurement_CFPressArrayObj_value_3"]);
 
                 Size(host, window, "9 x 7");
                 Assert.Equal("gbCompressFactors", Where(page, c => c.Visible, grids));
                 Assert.Equal(5f, host.Items.GetValue("MVMeasurement_CFPressArrayObj_value_4"));
-                Click(page, "Write 9x7");
+                DtmHost.Click(page, "Write 9x7");
                 Assert.Equal(new[] { 1205, 1240, 1250, 1270, 1271, 1272, 1273, 1274, 1275, 1276, 1277, 1278 }, host.Device.Commands);
                 Assert.Equal(2u, host.Device.Memory["MVMeasurement_matrixSize"]);
             }
@@ -274,20 +274,12 @@ namespace FSx400.Tests
             return host.Open<Parameterize>("FSx400DTM.Parameterize");
         }
 
-        private static T Show<T>(Parameterize window, string tag, string field) where T : Control
-        {
-            RadTreeView tree = DtmHost.Field<RadTreeView>(window, "radTreeView1");
-            DtmHost.Call(tree, "OnNodeMouseUp", new RadTreeViewMouseEventArgs(tree.Nodes[0].Nodes.First(n => (string)n.Tag == tag)));
-            T page = DtmHost.Field<T>(window, field);
-            Assert.True(page.Visible);
-            return page;
-        }
 
         /// <summary>Chooses a matrix size on the AGA/GERG page and applies it; the device's command list starts anew.</summary>
         private static void Size(DtmHost host, Parameterize window, string size)
         {
             DtmHost.Choose(window, "MVMeasurement_matrixSize", size);
-            Click(window, "Apply");
+            DtmHost.Click(window, "Apply");
             host.Device.Commands.Clear();
         }
 
@@ -310,16 +302,6 @@ namespace FSx400.Tests
         {
             var text = DtmHost.Field<DTGLabelTextUnit>(page, field);
             return DtmHost.Field<ToolTip>(text, "toolTip").GetToolTip(DtmHost.All<TextBox>(text).First());
-        }
-
-        private static void Tool(Control owner, string text)
-        {
-            DtmHost.All<ToolStrip>(owner).SelectMany(s => s.Items.OfType<ToolStripButton>()).First(b => b.Text == text).PerformClick();
-        }
-
-        private static void Click(Control owner, string text)
-        {
-            DtmHost.All<Button>(owner).First(b => b.Text == text && b.Visible).PerformClick();
         }
     }
 }

@@ -59,11 +59,11 @@ namespace FSx400.Tests
                 Control ident = DtmHost.Field<Label>(header, "identification");
                 header.NavigationToolStripMenuItem.PerformClick();
                 Assert.True(split.Panel1Collapsed);
-                Tool(window, "HideNav").PerformClick();
+                DtmHost.Tool(window, "HideNav").PerformClick();
                 Assert.False(split.Panel1Collapsed || !header.NavigationToolStripMenuItem.Checked);
                 header.IdentficationToolStripMenuItem.PerformClick();
                 Assert.False(ident.Visible);
-                Tool(window, "HideIdentification").PerformClick();
+                DtmHost.Tool(window, "HideIdentification").PerformClick();
                 Assert.True(ident.Visible && tools.Visible);
                 header.ToolBarToolStripMenuItem.PerformClick();
                 Assert.False(tools.Visible);
@@ -145,21 +145,21 @@ namespace FSx400.Tests
                 var window = host.Open<Parameterize>(Id);
                 Label caption = DtmHost.Field<Label>(window, "lblCaption");
                 host.Device.Memory[Loc] = "Plant 3";
-                Tool(window, "Device").PerformClick();
+                DtmHost.Tool(window, "Device").PerformClick();
                 Assert.Equal("Parameterize - OFFLINE", caption.Text);
                 Assert.Equal("", host.Items.GetValue(Loc));
 
                 host.Connect();
-                Tool(window, "Device").PerformClick();
+                DtmHost.Tool(window, "Device").PerformClick();
                 Assert.Equal("Plant 3", host.Items.GetValue(Loc));
                 Assert.Equal("Parameterize - ONLINE", caption.Text);
-                Assert.True(((ToolStripButton)Tool(window, "Device")).Checked);
+                Assert.True(((ToolStripButton)DtmHost.Tool(window, "Device")).Checked);
                 Assert.Equal(new[] { "Sucess in changing data-source to Device" }, host.Messages);
 
-                Tool(window, "DataBase").PerformClick();
+                DtmHost.Tool(window, "DataBase").PerformClick();
                 Assert.Equal("Parameterize - OFFLINE", caption.Text);
                 Assert.Equal(0, Convert.ToInt32(host.Items.GetValue("&&private&&CurrentSource")));
-                Assert.False(((ToolStripButton)Tool(window, "Device")).Checked);
+                Assert.False(((ToolStripButton)DtmHost.Tool(window, "Device")).Checked);
                 Assert.Single(host.Messages);
             }
         }
@@ -182,7 +182,7 @@ namespace FSx400.Tests
                 Assert.Contains("font-size:smaller'><tr ><td >Interface</td><td >Parameter</td><td >Value</td></tr>", html);
                 Assert.Contains("<tr ><td ></td><td >Transmitter Calibraion Location</td><td >Lab 7 </td></tr>", html);
 
-                Tool(window, "Print").PerformClick();
+                DtmHost.Tool(window, "Print").PerformClick();
                 Assert.Equal(Id, host.Items.GetValue("&&private&&PRINT_FILE"));
                 Assert.Empty(host.Messages);
             }
@@ -198,12 +198,12 @@ namespace FSx400.Tests
                 string file = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FSx400DTM_Help.txt");
                 try
                 {
-                    Tool(window, "Help").PerformClick();
+                    DtmHost.Tool(window, "Help").PerformClick();
                     Assert.Contains("FSx400", help().Single().Controls[0].Text);
                     DtmHost.Field<DTGHeaderBar>(window, "dtgHeaderBar1").HelpDTMToolStripMenuItem.PerformClick();
                     Assert.Equal(2, help().Length);
                     System.IO.File.Move(file, file + ".away");
-                    Tool(window, "Help").PerformClick();
+                    DtmHost.Tool(window, "Help").PerformClick();
                     Assert.Equal(2, help().Length);
                 }
                 finally
@@ -229,27 +229,27 @@ namespace FSx400.Tests
                 var window = host.Open<Parameterize>(Id);
                 RadTreeNode totalizer = DtmHost.Field<RadTreeView>(window, "radTreeView1").Nodes[0].Nodes[3];
                 Assert.Equal("OK Cancel Apply", Shown(window));
-                Assert.False(Tool(window, "ToDevice").Enabled || totalizer.Enabled);
+                Assert.False(DtmHost.Tool(window, "ToDevice").Enabled || totalizer.Enabled);
                 host.Connect();
-                Assert.True(Tool(window, "ToDevice").Enabled && Tool(window, "FromDevice").Enabled && totalizer.Enabled);
+                Assert.True(DtmHost.Tool(window, "ToDevice").Enabled && DtmHost.Tool(window, "FromDevice").Enabled && totalizer.Enabled);
 
                 host.Dtm.SetUserLevel(SV4USER.OPERATOR);
                 Assert.Equal("Close", Shown(window));
-                Assert.False(Tool(window, "Print").Enabled || Tool(window, "ToDevice").Enabled);
-                Assert.True(Tool(window, "FromDevice").Enabled);
+                Assert.False(DtmHost.Tool(window, "Print").Enabled || DtmHost.Tool(window, "ToDevice").Enabled);
+                Assert.True(DtmHost.Tool(window, "FromDevice").Enabled);
                 host.Dtm.SetUserLevel(SV4USER.MAINTENANCE);
                 Assert.Equal("OK Cancel Apply", Shown(window));
-                Assert.True(Tool(window, "ToDevice").Enabled);
+                Assert.True(DtmHost.Tool(window, "ToDevice").Enabled);
 
                 host.Dtm.SetLocked(true);
                 Assert.Equal("Close", Shown(window));
-                Assert.False(Tool(window, "ToDevice").Enabled);
-                Assert.True(Tool(window, "FromDevice").Enabled);
-                Click(window, "Close");
+                Assert.False(DtmHost.Tool(window, "ToDevice").Enabled);
+                Assert.True(DtmHost.Tool(window, "FromDevice").Enabled);
+                DtmHost.Click(window, "Close");
                 Assert.Equal(new[] { "window" }, host.Closed);
 
                 host.Dtm.Disconnect();
-                Assert.False(totalizer.Enabled || Tool(window, "FromDevice").Enabled);
+                Assert.False(totalizer.Enabled || DtmHost.Tool(window, "FromDevice").Enabled);
             }
         }
 
@@ -314,7 +314,7 @@ namespace FSx400.Tests
         private static void Edit(Control window, string button, string text)
         {
             DtmHost.Type(window, Loc, text);
-            Click(window, button);
+            DtmHost.Click(window, button);
         }
 
         private static void Link(Control window, string tag)
@@ -323,19 +323,9 @@ namespace FSx400.Tests
             DtmHost.Call(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
         }
 
-        private static ToolStripItem Tool(Control window, string name)
-        {
-            return DtmHost.All<ToolStrip>(DtmHost.Field<DTGHeaderBar>(window, "dtgHeaderBar1")).SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Text == name);
-        }
-
         private static Button[] Buttons(Control window)
         {
             return DtmHost.All<Button>(DtmHost.Field<DTGButtonControl>(window, "dtgButtonControl1")).Reverse().ToArray();
-        }
-
-        private static void Click(Control window, string text)
-        {
-            Buttons(window).First(b => b.Text == text).PerformClick();
         }
 
         private static string Shown(Control window)

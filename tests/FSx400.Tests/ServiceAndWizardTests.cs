@@ -28,7 +28,7 @@ namespace FSx400.Tests
                 Assert.False(Visible(step, "cmbGasCalculationMode1"));
 
                 DtmHost.Type(step, "Coordinator_temperature_DampingTime", "7");
-                Click(wizard, "Next");
+                DtmHost.Click(wizard, "Next");
 
                 Assert.Equal(7f, host.Items.GetValue("Coordinator_temperature_DampingTime"));
                 Assert.Equal(1f, host.Device.Memory["Coordinator_temperature_DampingTime"]);
@@ -45,7 +45,7 @@ namespace FSx400.Tests
             using (EasySetupWizard wizard = Wizard(host))
             {
                 DtmHost.Type(wizard.Current, "Coordinator_temperature_DampingTime", "7");
-                Click(wizard, "Next");
+                DtmHost.Click(wizard, "Next");
                 var step = Assert.IsType<IOSettingsEasySetup>(wizard.Current);
                 Assert.True(Visible(step, "txtPulseWidth1"));
                 Assert.True(Visible(step, "txtQnUpperRange1"));
@@ -54,7 +54,7 @@ namespace FSx400.Tests
                 Assert.True(Visible(step, "txtUpperFrequency1"));
 
                 DtmHost.Type(step, "SVMeasurement_QvRangeObj_value_max", "250");
-                Click(wizard, "Next");
+                DtmHost.Click(wizard, "Next");
 
                 Assert.True(wizard.IsDisposed);
                 Assert.Equal(250f, host.Device.Memory["SVMeasurement_QvRangeObj_value_max"]);
@@ -70,20 +70,20 @@ namespace FSx400.Tests
             {
                 host.Connect();
                 var window = host.Open<Parameterize>("FSx400DTM.Parameterize");
-                var page = Page<Factorysetup>(window, "Factory set up", "factorysetup1");
+                var page = DtmHost.Page<Factorysetup>(window, "Factory set up", "factorysetup1");
                 int command = host.Items.Description.Records.First(r => r.Name == "ServicePassword_1700_1").Command;
                 foreach (int code in new[] { 16, 0 })
                 {
                     host.Device.SetResponseCode(command, code);
                     DtmHost.Type(page, "Service_Password", "4711");
-                    Click(page, "Validate Password");
+                    DtmHost.Click(page, "Validate Password");
                     Assert.Equal(code == 0, Visible(page, "grpGeneral1") && Visible(page, "grpChangeSensorDetails1") && Visible(page, "btnForceReplace"));
                     Assert.Equal(string.Empty, DtmHost.Field<DTGLabelTextUnit>(page, "txtServiceCode1").Text);
                 }
                 Assert.Equal("4711", host.Device.Memory["Service_Password"]);
 
                 DtmHost.Choose(page, "SVMeasurement_KLinearisation", "3 points");
-                Click(window, "Apply");
+                DtmHost.Click(window, "Apply");
                 Assert.Equal(new[] { true, false, false }, new[] { "txtKFactor32", "txtKFactor42", "txtKAverage2" }.Select(f => DtmHost.Field<Control>(page, f).Enabled));
                 host.Device.Commands.Clear();
                 foreach (string button in new[] { "btnWriteKtoDevice1", "btnWriteStatusToDeivce1", "btnWriteMaxDNValuetoDevice1", "btnForceReplace", "btnChangeTransmitterDetails1", "btnChangeSensorDetails1" })
@@ -100,10 +100,10 @@ namespace FSx400.Tests
             using (var host = new DtmHost())
             {
                 var window = host.Open<Parameterize>("FSx400DTM.Parameterize");
-                var page = Page<SimulationView>(window, "SimulationView", "simulationView1");
+                var page = DtmHost.Page<SimulationView>(window, "SimulationView", "simulationView1");
                 Assert.False(Visible(page, "txtVolumeFlow1"));
                 DtmHost.Choose(page, "Coordinator_simulationMode", "Qv");
-                Click(window, "Apply");
+                DtmHost.Click(window, "Apply");
                 Assert.True(Visible(page, "txtVolumeFlow1"));
                 Assert.False(Visible(page, "txtMediumTemperature1"));
                 host.Items.PutValue("SVMeasurement_QvMaxDN", 200);
@@ -111,7 +111,7 @@ namespace FSx400.Tests
                 Assert.Equal("Min Limit : 30 ... Max Limit : 200", DtmHost.Field<ToolTip>(field, "toolTip").GetToolTip(DtmHost.All<TextBox>(field).First()));
 
                 DtmHost.Choose(page, "Coordinator_simulationMode", "Temperature");
-                Click(window, "Apply");
+                DtmHost.Click(window, "Apply");
                 Assert.True(Visible(page, "txtMediumTemperature1"));
                 Assert.False(Visible(page, "txtVolumeFlow1"));
             }
@@ -123,7 +123,7 @@ namespace FSx400.Tests
             using (var host = new DtmHost())
             {
                 var window = host.Open<Parameterize>("FSx400DTM.Parameterize");
-                var page = Page<GroupMasking>(window, "MASKING", "groupMasking1");
+                var page = DtmHost.Page<GroupMasking>(window, "MASKING", "groupMasking1");
                 foreach (int mode in new[] { 0, 1, 4, 12 })
                 {
                     host.Items.PutValue("Coordinator_operatingMode", mode);
@@ -141,15 +141,15 @@ namespace FSx400.Tests
             {
                 host.Connect();
                 var window = host.Open<Parameterize>("FSx400DTM.Parameterize");
-                var page = Page<DeviceSetup>(window, "DeviceSetup", "ctrDeviceSetup1");
+                var page = DtmHost.Page<DeviceSetup>(window, "DeviceSetup", "ctrDeviceSetup1");
                 DtmHost.Type(page, "SVMeasurement_QvDampingTime", "12");
-                Click(window, "Apply");
+                DtmHost.Click(window, "Apply");
                 Assert.Equal(1f, host.Device.Memory["SVMeasurement_QvDampingTime"]);
-                Tool(window, "ToDevice");
+                DtmHost.Tool(window, "ToDevice").PerformClick();
                 Assert.Equal(12f, host.Device.Memory["SVMeasurement_QvDampingTime"]);
 
                 host.Device.Memory["SVMeasurement_QvDampingTime"] = 33f;
-                Tool(window, "FromDevice");
+                DtmHost.Tool(window, "FromDevice").PerformClick();
                 var field = DtmHost.All<DTGLabelTextUnit>(page).First(f => f.ObjectNameText == "SVMeasurement_QvDampingTime");
                 Assert.Equal(33, double.Parse(field.Text, CultureInfo.InvariantCulture));
                 Assert.Empty(host.Messages);
@@ -175,11 +175,11 @@ namespace FSx400.Tests
                     Menu(frame, "Connect");
                     Assert.Equal("Disconnect Identification Parameterize LoadFromDevice SaveToDevice EasySetUp", Menus(frame, true));
 
-                    var page = Page<DeviceSetup>(window, "DeviceSetup", "ctrDeviceSetup1");
+                    var page = DtmHost.Page<DeviceSetup>(window, "DeviceSetup", "ctrDeviceSetup1");
                     // Apply downloads only with the device as data source, chosen with the header's Device button.
-                    Tool(window, "Device");
+                    DtmHost.Tool(window, "Device").PerformClick();
                     DtmHost.Type(page, "SVMeasurement_QvDampingTime", "12");
-                    Click(window, "Apply");
+                    DtmHost.Click(window, "Apply");
                     Assert.Equal(12f, device.Memory["SVMeasurement_QvDampingTime"]);
 
                     device.Memory["SVMeasurement_QvDampingTime"] = 33f;
@@ -222,25 +222,6 @@ namespace FSx400.Tests
             // A field taken out of the page's layout has no form and is not on screen.
             Control control = DtmHost.Field<Control>(owner, field);
             return control.Visible && control.FindForm() != null;
-        }
-
-        private static void Click(Control owner, string text)
-        {
-            DtmHost.All<Button>(owner).First(b => b.Text == text).PerformClick();
-        }
-
-        private static void Tool(Control owner, string text)
-        {
-            DtmHost.All<ToolStrip>(owner).SelectMany(s => s.Items.OfType<ToolStripButton>()).First(b => b.Text == text).PerformClick();
-        }
-
-        private static T Page<T>(Parameterize window, string tag, string field) where T : Control
-        {
-            RadTreeView tree = DtmHost.Field<RadTreeView>(window, "radTreeView1");
-            DtmHost.Call(tree, "OnNodeMouseUp", new RadTreeViewMouseEventArgs(tree.Nodes[0].Nodes.First(n => (string)n.Tag == tag)));
-            var page = DtmHost.Field<T>(window, field);
-            Assert.True(page.Visible);
-            return page;
         }
     }
 }
