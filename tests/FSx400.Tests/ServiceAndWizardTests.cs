@@ -54,10 +54,13 @@ namespace FSx400.Tests
                 Assert.True(Visible(step, "txtUpperFrequency1"));
 
                 DtmHost.Type(step, "SVMeasurement_QvRangeObj_value_max", "250");
+                // QmaxDN is read-only on every page, so the data set's value stands in for a typed one.
+                host.Items.PutValue("SVMeasurement_QvMaxDN", 812f);
                 DtmHost.Click(wizard, "Next");
 
                 Assert.True(wizard.IsDisposed);
                 Assert.Equal(250f, host.Device.Memory["SVMeasurement_QvRangeObj_value_max"]);
+                Assert.Equal(812f, host.Device.Memory["SVMeasurement_QvMaxDN"]);
                 Assert.Equal(7f, host.Device.Memory["Coordinator_temperature_DampingTime"]);
                 Assert.Equal(2, host.Closed.Count);
             }
@@ -101,6 +104,8 @@ namespace FSx400.Tests
             {
                 var window = host.Open<Parameterize>("FSx400DTM.Parameterize");
                 var page = DtmHost.Page<SimulationView>(window, "SimulationView", "simulationView1");
+                host.Connect();
+                DtmHost.Tool(window, "Device").PerformClick();
                 Assert.False(Visible(page, "txtVolumeFlow1"));
                 DtmHost.Choose(page, "Coordinator_simulationMode", "Qv");
                 DtmHost.Click(window, "Apply");
@@ -114,6 +119,7 @@ namespace FSx400.Tests
                 DtmHost.Click(window, "Apply");
                 Assert.True(Visible(page, "txtMediumTemperature1"));
                 Assert.False(Visible(page, "txtVolumeFlow1"));
+                Assert.Equal(5u, host.Device.Memory["Coordinator_simulationMode"]);
             }
         }
 
@@ -124,6 +130,11 @@ namespace FSx400.Tests
             {
                 var window = host.Open<Parameterize>("FSx400DTM.Parameterize");
                 var page = DtmHost.Page<GroupMasking>(window, "MASKING", "groupMasking1");
+                host.Connect();
+                DtmHost.Tool(window, "Device").PerformClick();
+                DtmHost.Choose(page, "Mapper_diagOffSpecMask", "Masked");
+                DtmHost.Click(window, "Apply");
+                Assert.Equal(1u, host.Device.Memory["Mapper_diagOffSpecMask"]);
                 foreach (int mode in new[] { 0, 1, 4, 12 })
                 {
                     host.Items.PutValue("Coordinator_operatingMode", mode);
