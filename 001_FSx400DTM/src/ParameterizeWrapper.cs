@@ -1149,6 +1149,8 @@ namespace FSx400DTM
                 // does not reach the host.
                 this.SetTotalizerNode(_blnConnected);
                 DTMHelper.EnableDisableHeaderButton(_blnConnected, dtgHeaderBar1);
+                // The user level and the lock decide which transfer buttons a connection enables.
+                this.CheckAccess();
 
             }
             catch (Exception )

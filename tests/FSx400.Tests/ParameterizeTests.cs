@@ -245,11 +245,24 @@ namespace FSx400.Tests
                 Assert.Equal("Close", Shown(window));
                 Assert.False(DtmHost.Tool(window, "ToDevice").Enabled);
                 Assert.True(DtmHost.Tool(window, "FromDevice").Enabled);
-                DtmHost.Click(window, "Close");
-                Assert.Equal(new[] { "window" }, host.Closed);
-
                 host.Dtm.Disconnect();
                 Assert.False(totalizer.Enabled || DtmHost.Tool(window, "FromDevice").Enabled);
+
+                // Level and lock set before Connect: the same rules.
+                host.Connect();
+                Assert.False(DtmHost.Tool(window, "ToDevice").Enabled);
+                host.Dtm.Disconnect();
+                host.Dtm.SetLocked(false);
+                host.Dtm.SetUserLevel(SV4USER.OPERATOR);
+                host.Dtm.SetUserLevel(SV4USER.MAINTENANCE);
+                host.Connect();
+                Assert.Equal("True True True", Transfer(window));
+                host.Dtm.Disconnect();
+                host.Dtm.SetUserLevel(SV4USER.OPERATOR);
+                host.Connect();
+                Assert.Equal("True False True", Transfer(window));
+                DtmHost.Click(window, "Close");
+                Assert.Equal(new[] { "window" }, host.Closed);
             }
         }
 
@@ -331,6 +344,12 @@ namespace FSx400.Tests
         private static string Shown(Control window)
         {
             return string.Join(" ", Buttons(window).Where(b => b.Visible).Select(b => b.Text));
+        }
+
+        /// <summary>Whether the Device, ToDevice and FromDevice buttons of the header are enabled.</summary>
+        private static string Transfer(Control window)
+        {
+            return string.Join(" ", new[] { "Device", "ToDevice", "FromDevice" }.Select(name => DtmHost.Tool(window, name).Enabled));
         }
     }
 }
