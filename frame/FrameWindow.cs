@@ -30,11 +30,6 @@ namespace Frame
         public FrameWindow(string progId)
         {
             dtm = CreateDtm(new FlowMeter());
-            // The device starts with the values that the device description gives as defaults.
-            foreach (string name in dtm.ItemManager.Description.Items.Keys)
-            {
-                dtm.Device.Memory[name] = dtm.ItemManager.GetValue(name);
-            }
             Text = "FSx400 - FDT frame";
             Size = new System.Drawing.Size(420, 120);
             var menu = new MenuStrip();
@@ -66,6 +61,11 @@ namespace Frame
         {
             var dtm = new BaseDtm(device, "FSx400SAV.AlwaysView, FSx400SAV", "FSx400DD.xml", "FSx400DTM_Help.txt", 1033);
             dtm.SetUserLevel(SV4USER.MAINTENANCE);
+            // The device starts with the values that the device description gives as defaults.
+            foreach (string name in dtm.ItemManager.Description.Items.Keys)
+            {
+                device.Memory[name] = dtm.ItemManager.GetValue(name);
+            }
             return dtm;
         }
 

@@ -38,10 +38,6 @@ namespace FSx400.Tests
             Dtm = FrameWindow.CreateDtm(Device);
             Dtm.SetUserLevel(level);
             Dtm.CloseRequested += Closed.Add;
-            foreach (string name in Dtm.ItemManager.Description.Items.Keys)
-            {
-                Device.Memory[name] = Dtm.ItemManager.GetValue(name);
-            }
         }
 
         public AppletItemManager Items
