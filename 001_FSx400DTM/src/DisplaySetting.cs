@@ -51,8 +51,8 @@ namespace FSx400DTM
         /// <returns>if the value updated in dialog return ViewResult.True else return ViewResult.OK</returns>
         public ViewResult NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
         {
-            // Notifications carrying the init state flag are dropped. Enable states therefore
-            // change only on later updates, and neither Show nor the constructor reapplies them.
+            // Notifications carrying the init state flag are dropped. Show applies the enable
+            // states from the current device values instead.
             if( ( lStateInfo & (int)PropertyNotification.VP_STATE_INIT) > 0)
             {
                 return ViewResult.OK;
@@ -167,6 +167,10 @@ namespace FSx400DTM
         /// <returns>if initialization failed ViewResult.Failed else ViewResult.OK </returns>
         public ViewResult Show()
         {
+            DispayMode1Changed();
+            DisplayMode2Changed();
+            DisplayMode3Changed();
+            DisplayMode4Changed();
             return ViewResult.OK;
         }
 

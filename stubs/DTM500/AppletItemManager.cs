@@ -274,11 +274,13 @@ namespace DRAVEVIO.DTM500.Library
             {
                 return GeneralCodes.Failed;
             }
-            // The view then hears the current value of every item it registered, flagged as init.
+            // The view then hears the current value of every item it registered, flagged as init,
+            // and is shown.
             foreach (Item item in handles.Where(i => i.Views.Contains(handle)).ToList())
             {
                 view.NotifyChanged(item.Handle, false, (int)ItemStateInfo.ItemStateInit, 0);
             }
+            view.Show();
             return GeneralCodes.OK;
         }
 

@@ -124,6 +124,7 @@ namespace FSx400.Tests
             {
                 var window = Open(host);
                 var page = DtmHost.Page<DisplaySetting>(window, "Display Setting", "displaySetting1");
+                Assert.Equal("", Where(page, c => c.Enabled, Combos(2)));
                 DtmHost.Choose(page, "Hmi_displayMode_2", "10: 2 lines + bar graph");
                 DtmHost.Click(window, "Apply");
                 Assert.Equal("cmbFirstLine2 cmbSencondLine2 cmbBarGraph2", Where(page, c => c.Enabled, Combos(2)));
