@@ -286,9 +286,9 @@ namespace FSx400SAV
                     {
                         {
                             // The sequence name is read before the abort because the abort may end
-                            // the sequence; it is compared afterwards, so a null name here would
-                            // throw on Equals.
-                            string currSeq = VT5Helper.CurrentSequenceName;
+                            // the sequence; it is compared afterwards, with a null name taken as
+                            // empty.
+                            string currSeq = VT5Helper.CurrentSequenceName ?? String.Empty;
                             this.AbortSequenceForRecord(intResponseCode, currentRecord.Identifier);
                             // rState comes from ResponseHART and is usually Read, so the record is
                             // asked to read again after the abort.
@@ -489,6 +489,7 @@ namespace FSx400SAV
             switch (intRespCode)
             {
                 case 0x00:
+                    this._intRetryCount = 0;
                     rState = RecordState.None;
                     currentRecord.DoAction(rState);
                     return string.Empty;
@@ -571,8 +572,8 @@ namespace FSx400SAV
         private void ResponseDeviceBusy(DTGRecord currentRecord, int intRespCode, out RecordState rState)
         {
             // _intRetryCount is one counter shared by all records and all retryable codes. It is
-            // only reset when it passes three, never on success, so failures on different records
-            // add up. The fourth consecutive count aborts.
+            // reset when it passes three and on success, so only failures without a success
+            // between them add up. The fourth consecutive count aborts.
             this._intRetryCount++;
             if (this._intRetryCount <= 3)
             {

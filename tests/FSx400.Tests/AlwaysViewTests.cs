@@ -37,6 +37,27 @@ namespace FSx400.Tests
         }
 
         [Fact]
+        public void J31_Refusals_that_successful_records_separate_do_not_add_up_to_an_abort()
+        {
+            using (var host = new DtmHost())
+            {
+                host.Connect();
+                host.Device.SetResponseCode(1030, 0x10);
+                host.Answer = (text, buttons) => DialogResult.Ignore;
+                var alwaysView = (IAlwaysView)host.Dtm.FetchStartAlwaysView();
+                for (int run = 0; run < 3; run++)
+                {
+                    alwaysView.StartSequence("Download", true);
+                }
+                host.Device.Commands.Clear();
+                alwaysView.StartSequence("Download", true);
+
+                // The fourth ignored refusal is still retried, and the download goes on after it.
+                Assert.Contains(1001, host.Device.Commands);
+            }
+        }
+
+        [Fact]
         public void J31_Abort_in_the_response_dialog_aborts_the_download_and_starts_the_upload()
         {
             using (var host = new DtmHost())
