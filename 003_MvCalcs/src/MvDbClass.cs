@@ -295,9 +295,8 @@ namespace MvCalcs
 			}
 			if (status == 0)
 			{
-				// The status returned by splineValidation is discarded, so a spline table failure
-				// does not stop the business rules or range calculation.
-				splineValidation();
+				// A spline table failure stops the business rules and range calculation.
+				status = splineValidation();
 			}
 			if (status == 0)
 			{

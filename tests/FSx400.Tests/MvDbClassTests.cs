@@ -1,3 +1,4 @@
+using System;
 using MvCalcs;
 using Xunit;
 
@@ -92,6 +93,17 @@ namespace FSx400.Tests
             db.lcd_leg_temperature_substitute_value = 150f; // -123.15 degC, below the -50 degC sensor limit
 
             Assert.Equal(0x0405, db.checkConfig());
+        }
+
+        [Fact]
+        public void Gas_viscosity_table_out_of_order_fails_the_configuration()
+        {
+            MvDbClass db = GasConfiguration(0);
+            db.fcd_viscosity_enable = 1;
+            db.fcd_gas_viscosity_selection = 2;
+            db.fcd_spline_gas_viscosity_temperature_table_values = new ValueType[] { 20f, 10f, 30f };
+
+            Assert.Equal(1, db.checkConfig());
         }
 
         [Fact]
