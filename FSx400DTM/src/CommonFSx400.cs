@@ -2,13 +2,13 @@ namespace FSx400DTM
 {
     /// <summary>
     /// Device enumerations under the names of the device description's items. The values follow
-    /// the numeric code that does the same work beside them (DeviceSetup.2.cs).
+    /// the numeric code that does the same work beside them (DeviceSetup.Rules.cs).
     /// </summary>
     public static class CommonFSx400
     {
         /// <summary>
         /// Values of Coordinator_operatingMode; the same 13 modes as FSx400TypeMapper.OperatingMode.
-        /// DeviceSetupEasySetup.Designer.cs places for each name the fields that DeviceSetup.2.cs
+        /// DeviceSetupEasySetup.Rules.cs places for each name the fields that DeviceSetup.Rules.cs
         /// places for each number 0..12.
         /// </summary>
         public enum Coordinator_operatingMode : uint
@@ -29,15 +29,15 @@ namespace FSx400DTM
         }
 
         /// <summary>
-        /// MVMeasurement_liquidCorrection: DeviceSetup.2.cs SetControls tests 0x02 where
-        /// DeviceSetupEasySetup.Designer.cs names it (0 and 1 are FSx400TypeMapper.LiquidCorrection).
+        /// MVMeasurement_liquidCorrection: DeviceSetup.Rules.cs SetControls tests 0x02 where
+        /// DeviceSetupEasySetup.Rules.cs names it (0 and 1 are FSx400TypeMapper.LiquidCorrection).
         /// </summary>
         public enum MVMeasurement_liquidCorrection : uint
         {
             LiquidCorrection_densityMeasured = 2
         }
 
-        /// <summary>MVMeasurement_gasDensitySelection: DeviceSetup.2.cs SetControls tests 0x00 here.</summary>
+        /// <summary>MVMeasurement_gasDensitySelection: DeviceSetup.Rules.cs SetControls tests 0x00 here.</summary>
         public enum MVMeasurement_gasDensitySelection : uint
         {
             GasComputationMode_GasS = 0
@@ -45,8 +45,8 @@ namespace FSx400DTM
     }
 
     /// <summary>
-    /// Values of Coordinator_temperature_UnitCode (the device's own codes): DeviceSetup.2.cs and
-    /// DeviceSetupEasySetup.Designer.cs give the same K/C/F limits for these names and for 1/2/3.
+    /// Values of Coordinator_temperature_UnitCode (the device's own codes): DeviceSetup.Rules.cs and
+    /// DeviceSetupEasySetup.Rules.cs give the same K/C/F limits for these names and for 1/2/3.
     /// </summary>
     public enum Coordinator_temperature_UnitCodeValue
     {

@@ -1,6 +1,6 @@
 // Device enumerations of the FSx400 (values of its Coordinator_operatingMode and
 // MVMeasurement_liquidCorrection items). The values follow the numeric switches that mirror the
-// named ones: DeviceSetupEasySetup.cs AddControlsToLayoutPnel (0u..12u) and DeviceSetup.2.cs
+// named ones: DeviceSetupEasySetup.cs AddControlsToLayoutPnel (0u..12u) and DeviceSetup.Rules.cs
 // AddUnitControlsToLayoutPnel (0..12) place the same fields for each number as DeviceSetup.cs does
 // for each name. The items are read as UInt32, so the enums are uint.
 namespace FSx400TypeMapper
