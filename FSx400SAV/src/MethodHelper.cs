@@ -15,7 +15,7 @@ namespace FSx400SAV
         #region Public methods
 
         /// <summary>
-        /// Updates the SVD tagName based on the local tagName.
+        /// Copies the device's tag (SVD) to the local tagName.
         /// </summary>
         /// <param name="lStateInfo"></param>
         /// <param name="dtgItems"></param>
@@ -29,7 +29,7 @@ namespace FSx400SAV
         }
 
         /// <summary>
-        /// Updates the local tagName based on the value of Tag of the device.
+        /// Copies the local tagName to the device's tag (SVD), cut to the tag length and upper-cased.
         /// </summary>
         /// <param name="lStateInfo"></param>
         /// <param name="dtgItems"></param>
@@ -42,7 +42,8 @@ namespace FSx400SAV
         }
 
         /// <summary>
-        /// Updates the local Descriptor based on the value of Descriptor of the device.
+        /// Copies the local Descriptor to the device's Descriptor (SVD), cut to the descriptor length
+        /// and upper-cased.
         /// </summary>
         /// <param name="lStateInfo"></param>
         /// <param name="dtgItems"></param>
@@ -55,7 +56,7 @@ namespace FSx400SAV
         }
 
         /// <summary>
-        /// Updates the SVD Descriptor based on the value of the local Descriptor.
+        /// Copies the device's Descriptor (SVD) to the local Descriptor.
         /// </summary>
         /// <param name="lStateInfo"></param>
         /// <param name="dtgItems"></param>
@@ -70,44 +71,44 @@ namespace FSx400SAV
         /// <summary>
         /// Copies the strings.
         /// </summary>
-        /// <param name="iResult"></param>
-        /// <param name="iSource"></param>
+        /// <param name="iFrom"></param>
+        /// <param name="iTo"></param>
         /// <param name="bSync"></param>
         /// <param name="bTag"></param>
-        private static void CopyStringsBetweenAppletItems(int iResult, int iSource, bool bSync, bool bTag, CultureInfo objCurrentCulture, IAppletItemManager objAppletItemManager)
+        private static void CopyStringsBetweenAppletItems(int iFrom, int iTo, bool bSync, bool bTag, CultureInfo objCurrentCulture, IAppletItemManager objAppletItemManager)
         {
             try
             {
                 String strData = String.Empty;
-                String strResult = String.Empty;
-                String strClean = String.Empty;
+                String strFrom = String.Empty;
+                String strTo = String.Empty;
 
                 // strData is reused for both reads.
-                objAppletItemManager.fncGetAsString(iSource, ref strData, false);
+                objAppletItemManager.fncGetAsString(iTo, ref strData, false);
                 if (!string.IsNullOrEmpty(strData))
                 {
-                    strClean = StripASCIIZeros(strData);
+                    strTo = StripASCIIZeros(strData);
                 }
 
-                objAppletItemManager.fncGetAsString(iResult, ref strData, false);
+                objAppletItemManager.fncGetAsString(iFrom, ref strData, false);
                 if (!string.IsNullOrEmpty(strData))
                 {
-                    strResult = StripASCIIZeros(strData);
+                    strFrom = StripASCIIZeros(strData);
                 }
 
                 // Leading and trailing blanks are ignored, so a difference only in padding causes
                 // no write.
-                if (strResult.Trim() != strClean.Trim())
+                if (strFrom.Trim() != strTo.Trim())
                 {
                     // With bSync the text is cut to the tag or descriptor length and upper-cased
                     // before it is written.
                     if (bSync)
                     {
-                        strResult = ChopString(strResult, bTag, objCurrentCulture);
+                        strFrom = ChopString(strFrom, bTag, objCurrentCulture);
                     }
                     // Null and out-of-range exceptions in this block are swallowed, so a failed
                     // copy leaves both items unchanged and silent.
-                    objAppletItemManager.fncPutValueAsString(iSource, strResult);
+                    objAppletItemManager.fncPutValueAsString(iTo, strFrom);
                 }
             }
             catch (NullReferenceException) { }
