@@ -41,7 +41,6 @@ namespace FSx400DTM
                     {
                         tableLayoutPanel3.Controls.Add(txtQmDampingTime1, 0, 0);
                         tableLayoutPanel3.Controls.Add(txtQvDampingTime1, 0, 1);
-                        tableLayoutPanel3.Controls.Add(txtQmDampingTime1, 0, 2);
                         tableLayoutPanel3.Controls.Add(txtTemperatureDampingtime1, 0, 3);
                         break;
                     }

@@ -289,7 +289,6 @@ namespace FSx400DTM
                     tableLayoutPanel1.Controls.Add(txtDensityextensionCoefficients1, 0, 3);
                     tableLayoutPanel1.Controls.Add(txtActualtemperaturevalue1, 0, 4);
                     tableLayoutPanel1.Controls.Add(txtPressetDensity1, 1, 0);
-                    tableLayoutPanel1.Controls.Add(txtPressetDensity1, 1, 1);
                     break;
                 case 2u:
                     tableLayoutPanel1.Controls.Add(cmbLiquidCorrection1, 0, 0);
