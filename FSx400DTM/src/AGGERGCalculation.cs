@@ -259,11 +259,11 @@ namespace FSx400DTM
             double dFlowGasDensityStd = Convert.ToDouble(GetObjectValue("flowGasDensityStd", DataTypeId.DT_FLOAT, false), this._objAlwaysView.CurrentFrameCulture);
            
             // Mapper.dvPressureUnitCode
-            int intHartUnitCodePressure = GetHartUnitForModbusUnit((int)VT5Helper.GetUIntObjectValue("Mapper_dvPressureUnitCode", false),"Pressure");
+            int intHartUnitCodePressure = GetHartUnitForModbusUnit(VT5Helper.GetUIntObjectValue("Mapper_dvPressureUnitCode", false),"Pressure");
             // Coordinator.temperature_UnitCode
-            int intHartUnitCodeTemperature = GetHartUnitForModbusUnit((int)VT5Helper.GetUIntObjectValue("Coordinator_temperature_UnitCode", false),"Temperature");
+            int intHartUnitCodeTemperature = GetHartUnitForModbusUnit(VT5Helper.GetUIntObjectValue("Coordinator_temperature_UnitCode", false),"Temperature");
             // Mapper.dvDensityUnitCode
-            int intHartUnitCodeDensity = GetHartUnitForModbusUnit((int)VT5Helper.GetUIntObjectValue("Mapper_dvDensityUnitCode", false),"Density");
+            int intHartUnitCodeDensity = GetHartUnitForModbusUnit(VT5Helper.GetUIntObjectValue("Mapper_dvDensityUnitCode", false),"Density");
 
             int returnCode = 0;
 
@@ -383,8 +383,8 @@ namespace FSx400DTM
                 dMolFraction[index] = Math.Round(dFraction, 7);
             }
 
-            int intHartUnitCodePressure = GetHartUnitForModbusUnit((int)VT5Helper.GetUIntObjectValue("Mapper_dvPressureUnitCode", false),"Pressure");
-            int intHartUnitCodeTemperature = GetHartUnitForModbusUnit((int)VT5Helper.GetUIntObjectValue("Coordinator_temperature_UnitCode", false),"Temperature");
+            int intHartUnitCodePressure = GetHartUnitForModbusUnit(VT5Helper.GetUIntObjectValue("Mapper_dvPressureUnitCode", false),"Pressure");
+            int intHartUnitCodeTemperature = GetHartUnitForModbusUnit(VT5Helper.GetUIntObjectValue("Coordinator_temperature_UnitCode", false),"Temperature");
             int returnCode = 0;
 
             // Calculate the Range first

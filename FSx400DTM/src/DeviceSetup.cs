@@ -290,32 +290,32 @@ namespace FSx400DTM
             // A failed registration is only logged and the remaining items are still registered.
             // Later lookups of a failed item by handle return no descriptor and are ignored in
             // NotifyChanged.
-            if (null == (DTGSVItem)_objDtgItems.Register(DataTypeId.Long, "Coordinator_operatingMode", false, DTGSVItemType.Other))
+            if (null == _objDtgItems.Register(DataTypeId.Long, "Coordinator_operatingMode", false, DTGSVItemType.Other))
             {
                 DebugTrace.LogError("VT5 Modbus", "Failed to Register SVD Object Coordinator_operatingMode");
             }
 
-            if (null == (DTGSVItem)_objDtgItems.Register(DataTypeId.Long, "MVMeasurement_liquidCorrection", false, DTGSVItemType.Other))
+            if (null == _objDtgItems.Register(DataTypeId.Long, "MVMeasurement_liquidCorrection", false, DTGSVItemType.Other))
             {
                 DebugTrace.LogError("VT5 Modbus", "Failed to Register SVD Object MVMeasurement_liquidCorrection");
             }
 
-            if (null == (DTGSVItem)_objDtgItems.Register(DataTypeId.Long, "MVMeasurement_gasDensitySelection", false, DTGSVItemType.Other))
+            if (null == _objDtgItems.Register(DataTypeId.Long, "MVMeasurement_gasDensitySelection", false, DTGSVItemType.Other))
             {
                 DebugTrace.LogError("VT5 Modbus", "Failed to Register SVD Object MVMeasurement_gasDensitySelection");
             }
 
             // The limit object is registered as a binary string because SetSteamComputation writes
             // an int array to it.
-            if (null == (DTGSVItem)_objDtgItems.Register(DataTypeId.BinStr, "&&ObjectLimit&&Coordinator_actualDensitySelection", false, DTGSVItemType.Other))
+            if (null == _objDtgItems.Register(DataTypeId.BinStr, "&&ObjectLimit&&Coordinator_actualDensitySelection", false, DTGSVItemType.Other))
             {
                 DebugTrace.LogError("VT5 Modbus", "Failed to Register SVD Object Coordinator_actualDensitySelection");
             }
-            if (null == (DTGSVItem)_objDtgItems.Register(DataTypeId.Long, "MVMeasurement_steamType",false,DTGSVItemType.Other))
+            if (null == _objDtgItems.Register(DataTypeId.Long, "MVMeasurement_steamType",false,DTGSVItemType.Other))
             {
                 DebugTrace.LogError("VT5 Modbus", "Failed to Register SVD Object MVMeasurement_steamType");
             }
-            if (null == (DTGSVItem)_objDtgItems.Register(DataTypeId.Real, "DUMMY", false, DTGSVItemType.Other))
+            if (null == _objDtgItems.Register(DataTypeId.Real, "DUMMY", false, DTGSVItemType.Other))
             {
                 DebugTrace.LogError("FSx400 Modbus", "Failed to Register SVD Object DUMMY");
             }

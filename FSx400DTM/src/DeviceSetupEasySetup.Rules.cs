@@ -491,7 +491,7 @@ namespace FSx400DTM
                     callBack = _objFDTManagerRef.FetchStartAlwaysView();
                     _alwaysView = (FSx400SAV.IAlwaysView)callBack;
                 }
-                _objIView = (DRAVEVIO.DTM500.Library.IView)this;
+                _objIView = this;
                 bool result;
 
                 if (_objFDTManagerRef != null)
@@ -505,7 +505,7 @@ namespace FSx400DTM
 
                     _objAppManager = _objFDTManagerRef.FetchAppletItemmanager();
                 }
-                dtgCtrlItemHandler1.Register(_objAppManager, (DRAVEVIO.DTM500.Library.IResource)this);
+                dtgCtrlItemHandler1.Register(_objAppManager, this);
                 DRAVEVIO.DTM500.Library.GeneralCodes result1 = _objAppManager.fncStartFormbyRef(ref _objIView, "FSx400DTM.DeviceSetupEasySetup");
 
                 if (result1 != DRAVEVIO.DTM500.Library.GeneralCodes.Code_00)
@@ -548,7 +548,7 @@ namespace FSx400DTM
                 
                 if (_objDtgItems != null)
                 {
-                    _objDtgItems.AppletItemManager.fncUnRegisterView((DRAVEVIO.DTM500.Library.IView)this);
+                    _objDtgItems.AppletItemManager.fncUnRegisterView(this);
                     _objDtgItems.Dispose();
                     _objDtgItems = null;
                 }

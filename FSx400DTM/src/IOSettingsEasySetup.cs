@@ -499,7 +499,7 @@ namespace FSx400DTM
                     }
                     this._objAppManager = this._objFDTManagerRef.FetchAppletItemmanager();
                 }
-                this.dtgCtrlItemHandler1.Register(this._objAppManager, (IResource)this);
+                this.dtgCtrlItemHandler1.Register(this._objAppManager, this);
 
                 // The form name passed here is this class's full name.
                 GeneralCodes lReturnCode = this._objAppManager.fncStartFormbyRef(ref _objIView, "FSx400DTM.IOSettingsEasySetup");

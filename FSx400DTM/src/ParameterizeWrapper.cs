@@ -491,35 +491,35 @@ namespace FSx400DTM
         private void RegisterChildGUIs()
         {
             ctrDeviceSetup1.AlwaysView = _objAlwaysView;
-            _objAppManager.fncRegisterView((IView)ctrDeviceSetup1);
+            _objAppManager.fncRegisterView(ctrDeviceSetup1);
             ctrDeviceSetup1.Dock = System.Windows.Forms.DockStyle.Fill;
 
-            _objAppManager.fncRegisterView((IView)displaySetting1);
+            _objAppManager.fncRegisterView(displaySetting1);
             displaySetting1.Dock = System.Windows.Forms.DockStyle.Fill;
 
             ctrIOSettings1.AlwaysView = _objAlwaysView;
-            _objAppManager.fncRegisterView((IView)ctrIOSettings1);
+            _objAppManager.fncRegisterView(ctrIOSettings1);
             ctrIOSettings1.Dock = System.Windows.Forms.DockStyle.Fill;
 
             ctrTotalizer1.AppletItemManager = _objAppManager;
             ctrTotalizer1.AlwaysView = _objAlwaysView;
-            _objAppManager.fncRegisterView((IView)ctrTotalizer1);
+            _objAppManager.fncRegisterView(ctrTotalizer1);
 
             aggergCalculation1.SetAlwaysView = _objAlwaysView;
-            _objAppManager.fncRegisterView((IView)aggergCalculation1);
+            _objAppManager.fncRegisterView(aggergCalculation1);
 
             gasCompressFactor1.AlwaysView = _objAlwaysView;
-            _objAppManager.fncRegisterView((IView)gasCompressFactor1);
+            _objAppManager.fncRegisterView(gasCompressFactor1);
 
-            _objAppManager.fncRegisterView((IView)ctrSensor1);
+            _objAppManager.fncRegisterView(ctrSensor1);
 
             factorysetup1.AlwaysView = _objAlwaysView;
-            _objAppManager.fncRegisterView((IView)factorysetup1);
+            _objAppManager.fncRegisterView(factorysetup1);
 
             simulationView1.AlwaysView = _objAlwaysView;
-            _objAppManager.fncRegisterView((IView)simulationView1);
+            _objAppManager.fncRegisterView(simulationView1);
 
-            _objAppManager.fncRegisterView((IView)groupMasking1);
+            _objAppManager.fncRegisterView(groupMasking1);
         }
 
         /// <summary>
@@ -1840,7 +1840,7 @@ namespace FSx400DTM
           // resulting string is loaded as a resource.
           string enumStringValue = FSx400DTM.DTMHelper.objSvItems.FncEnumFromDdm2String("_TEMP_SENSOR_TYPE");
           row = dt.NewRow();
-          row[0] = ""; row[1] = "Internal RTD Type"; row[2] = FSx400DTM.DTMHelper.ObjAlwaysView.LoadResString(DTGHelper.FncStringValFromEnmString(ref enumStringValue, (long)FSx400DTM.DTMHelper.GetUIntObjectValue("Coordinator_intRTDType", false)));
+          row[0] = ""; row[1] = "Internal RTD Type"; row[2] = FSx400DTM.DTMHelper.ObjAlwaysView.LoadResString(DTGHelper.FncStringValFromEnmString(ref enumStringValue, FSx400DTM.DTMHelper.GetUIntObjectValue("Coordinator_intRTDType", false)));
           dt.Rows.Add(row);
 
           row = dt.NewRow();

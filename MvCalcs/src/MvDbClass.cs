@@ -374,7 +374,7 @@ namespace MvCalcs
 			ushort status = Module1.ValidateCofiguration();
 			if (status == 1)
 			{
-				gpd_warning_result = (ushort)((uint)((uint)Module1.GetWarningCode() << 8));
+				gpd_warning_result = (ushort)((uint)Module1.GetWarningCode() << 8);
 				gpd_warning_result |= 1;
 				status = 0;
 			}
@@ -383,7 +383,7 @@ namespace MvCalcs
 				// Any other nonzero return is an error. The error code goes in the high byte and
 				// the detail code in the low byte, so error 3 with detail 7 gives 0x0307, and that
 				// word is also the returned status.
-				gpd_configuration_result = (ushort)((uint)((uint)Module1.GetErrorCode() << 8));
+				gpd_configuration_result = (ushort)((uint)Module1.GetErrorCode() << 8);
 				gpd_configuration_result |= (ushort)Module1.GetDetailCode();
 				status = gpd_configuration_result;
 			}
@@ -402,7 +402,7 @@ namespace MvCalcs
 			case 1:
 				// The status == 0 test is always true at this point and is kept only to match the
 				// other cases.
-				if (fcd_viscosity_enable != 0 && status == 0 && (int)fcd_gas_viscosity_selection == 2)
+				if (fcd_viscosity_enable != 0 && status == 0 && fcd_gas_viscosity_selection == 2)
 				{
 					status = Module1.SplineViscosityTableValidation();
 				}
@@ -412,7 +412,7 @@ namespace MvCalcs
 				{
 					status = Module1.SplineComprFactorTableValidation();
 				}
-				if (fcd_viscosity_enable != 0 && status == 0 && (int)fcd_gas_viscosity_selection == 2)
+				if (fcd_viscosity_enable != 0 && status == 0 && fcd_gas_viscosity_selection == 2)
 				{
 					status = Module1.SplineViscosityTableValidation();
 				}
