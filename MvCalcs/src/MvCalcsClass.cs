@@ -35,20 +35,17 @@ namespace MvCalcs
 
 		public static double getCompFactor()
 		{
-			double result = CompFactor;
-			return result;
+			return CompFactor;
 		}
 
 		public static double getDensity()
 		{
-			double result = Density;
-			return result;
+			return Density;
 		}
 
 		public static int getRevision()
 		{
-			int result = System.Convert.ToInt16(2);
-			return result;
+			return 2;
 		}
 
 		/// <summary>
@@ -177,14 +174,12 @@ namespace MvCalcs
 
 		public static double getConvertedPressure()
 		{
-			double result = ConvertedPressure;
-			return result;
+			return ConvertedPressure;
 		}
 
 		public static double getConvertedTemperature()
 		{
-			double result = ConvertedTemperature;
-			return result;
+			return ConvertedTemperature;
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

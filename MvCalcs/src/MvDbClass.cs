@@ -342,8 +342,7 @@ namespace MvCalcs
 		/// </summary>
 		private unsafe ushort communicationUnitCodeConvertion(ushort externCode, ushort* result)
 		{
-			ushort status = communicationUnitCodeConvertion(gpd_communication_type, externCode, result);
-			return status;
+			return communicationUnitCodeConvertion(gpd_communication_type, externCode, result);
 		}
 
 		/// <summary>
