@@ -202,11 +202,11 @@ namespace FSx400DTM
             // loading.
             doc.XmlResolver = null;
             doc.Load(xmlFilePath);
-            XmlElement magneticelement = (XmlElement)doc.GetElementsByTagName(UnitType).Item(0);
+            XmlElement unitTypeElement = (XmlElement)doc.GetElementsByTagName(UnitType).Item(0);
       
-            if (magneticelement != null)
+            if (unitTypeElement != null)
             {
-                XmlNodeList unitsValue = magneticelement.ChildNodes;
+                XmlNodeList unitsValue = unitTypeElement.ChildNodes;
 
                 foreach(XmlNode xUnitValue in unitsValue)
                 {
@@ -216,10 +216,10 @@ namespace FSx400DTM
                         // holds the Modbus code and the second holds the HART code, so reordering
                         // attributes in the XML changes the result. A child with fewer than three
                         // attributes throws here.
-                        string modveal = xUnitValue.Attributes[2].Value;
+                        string modbusValue = xUnitValue.Attributes[2].Value;
                         // The code is compared as an invariant-culture string, so "5" matches the
                         // attribute text exactly but "05" does not.
-                        if (modveal.Equals(modbusUnit.ToString(CultureInfo.InvariantCulture)))
+                        if (modbusValue.Equals(modbusUnit.ToString(CultureInfo.InvariantCulture)))
                         {
                             int hartUnit;
                             if (int.TryParse(xUnitValue.Attributes[1].Value,out hartUnit))
@@ -517,21 +517,21 @@ namespace FSx400DTM
         /// <param name="strAffectedObjectName">Object Name</param>
         private void UpdateToolTipsAfterUnitsChange(string strAffectedObjectName)
         {
-            string strOldCurrentMinimalLimit;
-            string strOldCurrentMaximalLimit;
+            string strCurrentMinimalLimit;
+            string strCurrentMaximalLimit;
             string strToolTipText;
 
             //Get the Minumum values of the Modbus object
             float fCurrentMinimalLimit = DTMHelper.GetFloatObjectValue("&&CurrentLimitMin&&" + strAffectedObjectName, false);
             // The limits are formatted with the invariant culture, so the tooltip always uses a
             // dot as the decimal separator.
-            strOldCurrentMinimalLimit = fCurrentMinimalLimit.ToString(CultureInfo.InvariantCulture);
+            strCurrentMinimalLimit = fCurrentMinimalLimit.ToString(CultureInfo.InvariantCulture);
 
             //Get the Maximum values of the Modbus object
             float fCurrentMaximalLimit = DTMHelper.GetFloatObjectValue("&&CurrentLimitMax&&" + strAffectedObjectName, false);
-            strOldCurrentMaximalLimit = fCurrentMaximalLimit.ToString(CultureInfo.InvariantCulture);
+            strCurrentMaximalLimit = fCurrentMaximalLimit.ToString(CultureInfo.InvariantCulture);
 
-            strToolTipText = "Min Limit : " + strOldCurrentMinimalLimit + " ... Max Limit : " + strOldCurrentMaximalLimit;
+            strToolTipText = "Min Limit : " + strCurrentMinimalLimit + " ... Max Limit : " + strCurrentMaximalLimit;
             //Assign the value of tooltip as per the Unit chabge events
             switch (strAffectedObjectName)
             {

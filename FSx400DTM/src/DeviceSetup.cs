@@ -511,9 +511,9 @@ namespace FSx400DTM
             }
             // Every control now in the panel is made visible, including any that were already
             // there before this call. An unknown mode adds nothing but still runs this loop.
-            foreach (Control objLbctrlinfoControl in tableLayoutPanel1.Controls)
+            foreach (Control objControl in tableLayoutPanel1.Controls)
             {
-                objLbctrlinfoControl.Visible = true;
+                objControl.Visible = true;
             }
         }
 
@@ -622,9 +622,9 @@ namespace FSx400DTM
             }
             // The same visibility pass as the main panel: all controls in tableLayoutPanel3 are
             // shown, including ones left from earlier calls.
-            foreach (Control objLbctrlinfoControl in tableLayoutPanel3.Controls)
+            foreach (Control objControl in tableLayoutPanel3.Controls)
             {
-                objLbctrlinfoControl.Visible = true;
+                objControl.Visible = true;
             }
         }
 

@@ -126,9 +126,9 @@ namespace FSx400DTM
                     }
 
             }
-            foreach (System.Windows.Forms.Control ctrlIndex in tableLayoutPanel3.Controls)
+            foreach (System.Windows.Forms.Control ctrl in tableLayoutPanel3.Controls)
             {
-                ctrlIndex.Visible = true;
+                ctrl.Visible = true;
             }
         }
         
@@ -285,9 +285,9 @@ namespace FSx400DTM
                     }
 
             }
-            foreach (System.Windows.Forms.Control ctrlIndex in tableLayoutPanel2.Controls)
+            foreach (System.Windows.Forms.Control ctrl in tableLayoutPanel2.Controls)
             {
-                ctrlIndex.Visible = true;
+                ctrl.Visible = true;
             }
 
         }
@@ -320,25 +320,25 @@ namespace FSx400DTM
         private void SetRules()
         {
             //Hide all the Visiablity of controls.
-            foreach (System.Windows.Forms.Control ctrlIndex in grpPlantCustomize1.Controls)
+            foreach (System.Windows.Forms.Control ctrl in grpPlantCustomize1.Controls)
             {
-                if ((ctrlIndex.Name != "cmbProcessMode1") && (ctrlIndex.Name != "tableLayoutPanel1"))
+                if ((ctrl.Name != "cmbProcessMode1") && (ctrl.Name != "tableLayoutPanel1"))
                 {
-                    ctrlIndex.Visible = false;
+                    ctrl.Visible = false;
                 }        
             }
-            foreach (System.Windows.Forms.Control ctrlIndex in grpTransmitterUnits1.Controls)
+            foreach (System.Windows.Forms.Control ctrl in grpTransmitterUnits1.Controls)
             {
-                if (ctrlIndex.Name != "tableLayoutPanel2")
+                if (ctrl.Name != "tableLayoutPanel2")
                 {
-                    ctrlIndex.Visible = false;
+                    ctrl.Visible = false;
                 }
             }
-            foreach (System.Windows.Forms.Control ctrlIndex in grpDamping1.Controls)
+            foreach (System.Windows.Forms.Control ctrl in grpDamping1.Controls)
             {
-                if (ctrlIndex.Name != "tableLayoutPanel3")
+                if (ctrl.Name != "tableLayoutPanel3")
                 {
-                    ctrlIndex.Visible = false;
+                    ctrl.Visible = false;
                 }
             }
             tableLayoutPanel1.Controls.Clear();

@@ -103,13 +103,13 @@ namespace FSx400DTM
                 }
 
                 vxNode = XMLHelper.GetSpecificNode(xNode, "ConfigurationBit");
-                int intOut;
+                int intConfigurationBit;
                 // An unparsable configuration bit is skipped silently, while the node itself is
                 // still kept.
                 if (vxNode != null && (int.TryParse(XMLHelper.GetNodeValue(vxNode), System.Globalization.NumberStyles.Number, 
-                    new CultureInfo(1033), out intOut)))
+                    new CultureInfo(1033), out intConfigurationBit)))
                 {
-                    htDiagNodes.Add("ConfigurationBit", intOut);
+                    htDiagNodes.Add("ConfigurationBit", intConfigurationBit);
                 }
 
                 vxNode = XMLHelper.GetSpecificNode(xNode, "SimulationBit");

@@ -481,10 +481,10 @@ namespace FSx400DTM
 
                             // The same child is checked against both control types, so a child of
                             // either type adds a row.
-                            var domainUpDown = objUserControl as DTGLblCmbUnit;
-                            if (domainUpDown != null && domainUpDown.Visible)
+                            var comboControl = objUserControl as DTGLblCmbUnit;
+                            if (comboControl != null && comboControl.Visible)
                             {
-                                DTGLblCmbUnit cmbBox = domainUpDown;
+                                DTGLblCmbUnit cmbBox = comboControl;
                                 dt.Rows.Add("", _alwaysView.LoadResString(cmbBox.CaptionLabel), cmbBox.Text);
                             }
                         }

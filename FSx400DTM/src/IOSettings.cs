@@ -236,8 +236,8 @@ namespace FSx400DTM
             }
             // The designer creates txtBioGasQvUpperRange1 with Visible = false, so every control
             // placed in the panel is shown here explicitly.
-            foreach (Control locOC in tableLayoutPaneliosettings.Controls)
-                locOC.Visible = true;
+            foreach (Control control in tableLayoutPaneliosettings.Controls)
+                control.Visible = true;
         }
 
         void _objAlwaysView_OnValuesUpdatedAfterUnitIsChanged(object sender, UnitsChangeEventArgs e)

@@ -416,9 +416,9 @@ namespace FSx400DTM
                 }
 
                 this._objAppManager = this._objFDTManagerRef.FetchAppletItemmanager();
-                GeneralCodes record = this._objAppManager.fncStartFormbyRef(ref _objIView, "FSx400DTM.Parameterize");
+                GeneralCodes returnCode = this._objAppManager.fncStartFormbyRef(ref _objIView, "FSx400DTM.Parameterize");
 
-                if (record != GeneralCodes.OK)
+                if (returnCode != GeneralCodes.OK)
                 {
                     return false;
                 }
@@ -640,32 +640,32 @@ namespace FSx400DTM
                 // the previous page.
                 HideAllUserControls();
 
-                foreach (Control mp in pnlControls.Controls)
+                foreach (Control page in pnlControls.Controls)
                 {
                     // Page Tags are matched against the localized text of controlNameID, while
                     // tree node Tags below are matched against controlNameID itself. A page shows
                     // only when its Tag equals that resource string, ignoring case; otherwise
                     // every page stays hidden.
-                    if (mp.Tag != null && mp.Tag.ToString().ToUpper() == screenName.ToUpper())
+                    if (page.Tag != null && page.Tag.ToString().ToUpper() == screenName.ToUpper())
                     {
-                        mp.Visible = true;
-                        mp.Dock = DockStyle.Fill;
+                        page.Visible = true;
+                        page.Dock = DockStyle.Fill;
                     }
                 }
 
-                foreach (RadTreeNode tag in radTreeView1.Nodes[0].Nodes)
+                foreach (RadTreeNode node in radTreeView1.Nodes[0].Nodes)
                 {
                     // Each child of the root needs a non-null Tag. A null one throws
                     // NullReferenceException, which ends in DTMHelper.CloseOnError. Only direct
                     // children of the root are searched, so a deeper node is never bolded here.
-                    if (tag.Tag.ToString().ToUpper().Equals(controlNameID.ToUpper()))
+                    if (node.Tag.ToString().ToUpper().Equals(controlNameID.ToUpper()))
                     {
                         if (_lastSelectedNode != null)
                         {
                             _lastSelectedNode.Font = new Font(_lastSelectedNode.Font, FontStyle.Regular);
                         }
 
-                        _lastSelectedNode = tag;
+                        _lastSelectedNode = node;
                         BoldNode();
 
                         if (this.radTreeView1.Nodes.Count > 0)
@@ -845,11 +845,11 @@ namespace FSx400DTM
 
                                     if (this._objAlwaysView.IsConnected && Math.Abs(_dblDataSet - (int)DataSource.DEVICE) < Double.Epsilon)
                                     {
-                                        GeneralCodes record = this._objAlwaysView.StartSequence(sequenceName,false);
+                                        GeneralCodes returnCode = this._objAlwaysView.StartSequence(sequenceName,false);
 
-                                        if (record != GeneralCodes.OK)
+                                        if (returnCode != GeneralCodes.OK)
                                         {
-                                            this._objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Critical, " Error starting Sequence " + sequenceName + "\nReason: " + record);
+                                            this._objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Critical, " Error starting Sequence " + sequenceName + "\nReason: " + returnCode);
                                         }
                                         else
                                         {
@@ -1536,8 +1536,8 @@ namespace FSx400DTM
                 return;
             }
 
-            GeneralCodes record = this._svItems.PutItemValue("&&private&&CurrentSource", (double)DataSource.DEVICE);
-            if (record == GeneralCodes.OK)
+            GeneralCodes returnCode = this._svItems.PutItemValue("&&private&&CurrentSource", (double)DataSource.DEVICE);
+            if (returnCode == GeneralCodes.OK)
             {
                 _objDlg.DTGErrorMsg(this.Name, SeverityLevel.INFORMATION, "Sucess in changing data-source to Device");
                 this.dtgHeaderBar1.CheckDevice = true;
@@ -1731,18 +1731,18 @@ namespace FSx400DTM
         /// LoadValues for the Appid into the 
         /// the datatable.
       /// </summary>
-      /// <param name="appid">Parameter for appid.</param>
+      /// <param name="page">Parameter for page.</param>
       /// <param name="dt">Pass the data table.</param>
-      private void LoadvaluesforAppId(Control appid, ref DataTable dt)
+      private void LoadvaluesforAppId(Control page, ref DataTable dt)
       {
           DataRow row;
           // This writes one heading row with the page Tag, then one indented row per GroupBox and
           // one row per visible label/value control. Only GroupBoxes placed directly on the page
           // are read. Inside them, only direct children and children of a TableLayoutPanel are
           // read, so deeper controls are not printed.
-          dt.Rows.Add(new object[] { appid.Tag, "", "" });
+          dt.Rows.Add(new object[] { page.Tag, "", "" });
 
-          foreach (var item in appid.Controls)
+          foreach (var item in page.Controls)
           {
               var gbItem = item as GroupBox;
 

@@ -380,7 +380,7 @@ namespace FSx400SAV
         /// <returns>Returns any error while checking the response code</returns>
         private string ResponseHART(DTGRecord currentRecord, RecordState state, out bool bCheck, ResponseCodesReader resCodeReader, out RecordState rState, out bool bWriteProtect)
         {
-            int i, i1;
+            int intCommand, intRespCode;
             int[] responseCode;
             string strTemp = string.Empty;
 
@@ -396,22 +396,22 @@ namespace FSx400SAV
 
                 // Element 0 holds the command number and element 1 the response code; the array
                 // must hold at least two entries.
-                i = responseCode[0];
-                i1 = responseCode[1];
+                intCommand = responseCode[0];
+                intRespCode = responseCode[1];
 
                 // Codes below 128 are command or device specific. With the top bit set, the low
                 // seven bits name a communication error.
-                if (i1 < 128)
+                if (intRespCode < 128)
                 {
-                    strTemp = CheckDeviceSpecificResponse(currentRecord, out rState, i1, i, resCodeReader, out bWriteProtect);
+                    strTemp = CheckDeviceSpecificResponse(currentRecord, out rState, intRespCode, intCommand, resCodeReader, out bWriteProtect);
                 }
                 else
                 {
-                    strTemp = _strResponseCode + i1 + "\n" + _strCommand + i + "\n" + _strCommunicationErr + "," + _strResponseMessage;
+                    strTemp = _strResponseCode + intRespCode + "\n" + _strCommand + intCommand + "\n" + _strCommunicationErr + "," + _strResponseMessage;
                     // The switch only matches values where exactly one bit is set. For example
                     // 0x88 masks to 0x08, a checksum error, but 0x98 masks to 0x18 and falls to
                     // default with no message.
-                    int intResCode = i1 & 0x7F;
+                    int intResCode = intRespCode & 0x7F;
                     switch (intResCode)
                     {
                         // Masked value 0 means the top bit was set with no error bit.
@@ -459,9 +459,9 @@ namespace FSx400SAV
                 // Response code 80 on these commands is suppressed and treated as success. This
                 // repeats the 0x50 check in CheckDeviceSpecificResponse, which only runs for codes
                 // below 128.
-                if ((i == 0x01 && i1 == 80) || (i == 0x02 && i1 == 80) || (i == 0x03 && i1 == 80)
-                    || (i == 0x0B && i1 == 80) || (i == 0x0C && i1 == 80) || (i == 0x0D && i1 == 80) || (i == 0x0E && i1 == 80)
-                    || (i == 0x0F && i1 == 80) || (i == 0x10 && i1 == 80) || (i == 0x30 && i1 == 80))
+                if ((intCommand == 0x01 && intRespCode == 80) || (intCommand == 0x02 && intRespCode == 80) || (intCommand == 0x03 && intRespCode == 80)
+                    || (intCommand == 0x0B && intRespCode == 80) || (intCommand == 0x0C && intRespCode == 80) || (intCommand == 0x0D && intRespCode == 80) || (intCommand == 0x0E && intRespCode == 80)
+                    || (intCommand == 0x0F && intRespCode == 80) || (intCommand == 0x10 && intRespCode == 80) || (intCommand == 0x30 && intRespCode == 80))
                 {
                     strTemp = string.Empty;
                     rState = RecordState.None;

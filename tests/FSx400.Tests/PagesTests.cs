@@ -301,8 +301,8 @@ namespace FSx400.Tests
 
         private static string Tip(Control page, string field)
         {
-            var text = DtmHost.Field<DTGLabelTextUnit>(page, field);
-            return DtmHost.Field<ToolTip>(text, "toolTip").GetToolTip(DtmHost.All<TextBox>(text).First());
+            var textField = DtmHost.Field<DTGLabelTextUnit>(page, field);
+            return DtmHost.Field<ToolTip>(textField, "toolTip").GetToolTip(DtmHost.All<TextBox>(textField).First());
         }
     }
 }

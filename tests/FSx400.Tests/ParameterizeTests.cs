@@ -44,8 +44,8 @@ namespace FSx400.Tests
                 var window = host.Open<Parameterize>(Id);
                 RadTreeView tree = DtmHost.Field<RadTreeView>(window, "radTreeView1");
                 var treeView = (TreeView)tree.Controls[0];
-                System.Drawing.Rectangle node = treeView.Nodes[0].Nodes[1].Bounds;
-                DtmHost.Call(treeView, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, node.X + 2, node.Y + 2, 0));
+                System.Drawing.Rectangle bounds = treeView.Nodes[0].Nodes[1].Bounds;
+                DtmHost.Call(treeView, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, bounds.X + 2, bounds.Y + 2, 0));
                 Assert.True(DtmHost.Field<DeviceSetup>(window, "ctrDeviceSetup1").Visible);
                 Assert.False(DtmHost.Field<Overview>(window, "overview1").Visible);
                 Assert.True(tree.Nodes[0].Nodes[1].Font.Bold && !tree.Nodes[0].Nodes[0].Font.Bold);
