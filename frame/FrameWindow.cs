@@ -59,7 +59,7 @@ namespace Frame
         /// <summary>The framework's DTM object for the FSx400, started as the frame starts it.</summary>
         public static BaseDtm CreateDtm(FlowMeter device)
         {
-            var dtm = new BaseDtm(device, "FSx400SAV.AlwaysView, FSx400SAV", "FSx400DD.xml", "FSx400DTM_Help.txt", 1033);
+            var dtm = new BaseDtm(device, "FSx400SAV.AlwaysView, FSx400SAV", "FSx400DD.xml", "FSx400DTM_Help.txt", (int)DTGLCIDCodes.DTG_LCID_ENGLISH_US);
             dtm.SetUserLevel(SV4USER.MAINTENANCE);
             // The device starts with the values that the device description gives as defaults.
             foreach (string name in dtm.ItemManager.Description.Items.Keys)

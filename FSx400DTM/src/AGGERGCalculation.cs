@@ -96,9 +96,9 @@ namespace FSx400DTM
         }
         public DRAVEVIO.DTM500.Library.ViewResult NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
         {
-            // Notifications with bit 0x10 set in the state info are ignored, so no rules are
+            // Notifications with the NOTIFYOK bit set in the state info are ignored, so no rules are
             // reapplied for them.
-            if ((lStateInfo & 0x10) > 0)
+            if ((lStateInfo & (int)DTGSVItemState.NOTIFYOK) > 0)
             {
                 return ViewResult.Ok;
             }

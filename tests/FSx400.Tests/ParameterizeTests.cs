@@ -158,7 +158,7 @@ namespace FSx400.Tests
 
                 DtmHost.Tool(window, "DataBase").PerformClick();
                 Assert.Equal("Parameterize - OFFLINE", caption.Text);
-                Assert.Equal(0, Convert.ToInt32(host.Items.GetValue("&&private&&CurrentSource")));
+                Assert.Equal((int)DataSource.DATABASE, Convert.ToInt32(host.Items.GetValue("&&private&&CurrentSource")));
                 Assert.False(((ToolStripButton)DtmHost.Tool(window, "Device")).Checked);
                 Assert.Single(host.Messages);
             }
