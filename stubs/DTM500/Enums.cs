@@ -13,7 +13,6 @@ namespace DRAVEVIO.DTM500.Library
         OK = 0, C_OK = 0, Code_00 = 0, GL_No_Error = 0,
         UnknownItem = 1,
         InvalidValue = 2,
-        NotConnected = 3,
         Failed = 4
     }
 
@@ -139,7 +138,7 @@ namespace DRAVEVIO.DTM500.Library
 
     public enum InstanceDataSet
     {
-        INVALID_DATASET = 0, VALID_DATASET = 1
+        INVALID_DATASET = 0
     }
 
     public enum DeviceDiagnosisStatus
