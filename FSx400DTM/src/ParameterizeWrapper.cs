@@ -1902,6 +1902,9 @@ namespace FSx400DTM
 
             // This loads the Other value need for the Parameterize.
             this.LoadOtherValues(ref dt);
+
+            // Only the page that was shown before printing is shown again.
+            this.ShowControl(this.nodeId);
         }
 
         /// <summary>

@@ -172,6 +172,9 @@ namespace FSx400.Tests
                 var window = host.Open<Parameterize>(Id);
                 DtmHost.Type(window, Loc, "Lab 7");
                 Link(window, "Print");
+                // Printing reads every page; afterwards only the page shown before is visible again.
+                Assert.True(DtmHost.Field<Overview>(window, "overview1").Visible);
+                Assert.False(DtmHost.Field<DeviceSetup>(window, "ctrDeviceSetup1").Visible);
                 DataTable table = DtmHost.Field<DataTable>(window, "dt");
                 string[] rows = table.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray();
                 Assert.Contains("Communication||", rows);
